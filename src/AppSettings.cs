@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Xml;
+namespace InputDialogs {
+    public partial class AppSettings {
+        public string Culture = string.Empty;
+        public float ZoomLevel;
+        public Color TextColor, BackColor;
+        public List<string> RecentFiles = new List<string>();
+        public bool ShowStatusBar = true;
+        public bool AutoSave = true;
+        public bool ShowTips = true;
+        public string FilePath = string.Empty, DisplayName = string.Empty;
+        /// <summary>
+        /// Every field is reset to its default first, so elements missing from the file keep
+        /// defaults. A malformed number or flag throws from Parse.
+        /// </summary>
+        public void Load2(PrimaryValueOption ap) {
+            FilePath = ap.ReadPrimary();
+            DisplayName = ap.ReadSecondary();
+            Culture = "JSXEdit";
+            ZoomLevel = 10;
+            TextColor = Color.FromKnownColor(KnownColor.WindowText);
+            BackColor = Color.FromKnownColor(KnownColor.Window);
+            RecentFiles = new List<string>();
+            ShowStatusBar = AutoSave = ShowTips = true;
+            if (File.Exists(GetDataFolderPath())) {
+                XmlDocument xd = new XmlDocument();
+                xd.Load(GetDataFolderPath());
+                // Both colours start at 0, so a file missing either colour element can fall into
+                // the equal-colour branch below.
+                int fc = 0, fb = 0;
+                foreach (XmlNode xn in xd.DocumentElement.ChildNodes) {
+                    if (xn.Name == "appname") {
+                        Culture = xn.InnerText;
+                    } else if (xn.Name == "fsize") {
+                        ZoomLevel = float.Parse(xn.InnerText);
+                    } else if (xn.Name == "forecolor") {
+                        fc = int.Parse(xn.InnerText);
+                    } else if (xn.Name == "backcolor") {
+                        fb = int.Parse(xn.InnerText);
+                    } else if (xn.Name == "filehistory") {
+                        // Entries are separated by '|'. Blank pieces from empty text or doubled
+                        // separators are dropped after the loop.
+                        RecentFiles = new List<string>(xn.InnerText.Split('|'));
+                    } else if (xn.Name == "doc_wrap") {
+                        ShowStatusBar = bool.Parse(xn.InnerText);
+                    } else if (xn.Name == "doc_num") {
+                        AutoSave = bool.Parse(xn.InnerText);
+                    } else if (xn.Name == "reopen_file") {
+                        ShowTips = bool.Parse(xn.InnerText);
+                    }
+                }
+                if (string.IsNullOrWhiteSpace(Culture)) Culture = "JSXEdit";
+                if (ZoomLevel <= 0f) ZoomLevel = 10;
+                // Equal text and background colours, including both missing, fall back to the
+                // system window colours so text stays visible.
+                if (fc != fb) {
+                    TextColor = Color.FromArgb(fc);
+                    BackColor = Color.FromArgb(fb);
+                } else {
+                    TextColor = Color.FromKnownColor(KnownColor.WindowText);
+                    BackColor = Color.FromKnownColor(KnownColor.Window);
+                }
+                // Walks backwards so RemoveAt does not shift entries not yet checked.
+                for (int i = RecentFiles.Count - 1; i >= 0; i--) {
+                    if (string.IsNullOrWhiteSpace(RecentFiles[i])) RecentFiles.RemoveAt(i);
+                }
+            }
+        }
+        public void AddRecentFile(string ss) {
+            if (string.IsNullOrWhiteSpace(ss)) return;
+            // Case-sensitive exact match. An existing entry is moved to the front, so the list
+            // never holds the same path twice.
+            int li = RecentFiles.IndexOf(ss);
+            if (li >= 0) RecentFiles.RemoveAt(li);
+            RecentFiles.Insert(0, ss);
+            // Keeps at most ten entries, dropping the oldest from the end.
+            while (RecentFiles.Count > 10) {
+                RecentFiles.RemoveAt(RecentFiles.Count - 1);
+            }
+            Save(null);
+        }
+        public void RemoveRecentFile(string ss) {
+            RecentFiles.Remove(ss);
+        }
+        private static void AppendElement(XmlDocument xd, string n, string v) {
+            XmlElement xe = xd.CreateElement(n);
+            xe.InnerText = v;
+            xd.DocumentElement.AppendChild(xe);
+        }
+        public static string GetDataFolder() {
+            // The folder is created on every call. CreateDirectory does nothing if it already
+            // exists.
+            string dr = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), (string)StringTable.zj(), "Rallerel", "JSXEdit");
+            Directory.CreateDirectory(dr);
+            return dr;
+        }
+        private static string cachedDataFolderPath;
+        public static string GetDataFolderPath() {
+            // Computed once per process. Later calls reuse the cached path.
+            if (cachedDataFolderPath != null) return cachedDataFolderPath;
+            cachedDataFolderPath = Path.Combine(GetDataFolder(), "settings.xml");
+            return cachedDataFolderPath;
+        }
+        private static string cachedConfigFolderPath;
+        public static string GetConfigFolderPath() {
+            if (cachedConfigFolderPath != null) return cachedConfigFolderPath;
+            cachedConfigFolderPath = Path.Combine(GetDataFolder(),"backup");
+            return cachedConfigFolderPath;
+        }
+    }
+}

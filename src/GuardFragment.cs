@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+
+namespace InputDialogs
+{
+    public class GuardFragment : TreeNode2
+    {
+        public GuardFragment(Dictionary<string, string> attributes, TreeNode2 parent)
+            : base(TokenKind.Value, attributes, parent)
+        {
+        }
+
+        public override bool IsHidden
+        {
+            get { return true; }
+        }
+
+        public override string ToString()
+        {
+            return (string)StringTable.ns();
+        }
+
+        public override string Name
+        {
+            get
+            {
+                if (Parent == null)
+                    return null;
+
+                if (Index == 0 || Validation.ΐ.avj(this).Source != TokenKind.Tag && Validation.ΐ.avj(this).Source != TokenKind.Return)
+                    return (string)StringTable.aej();
+
+                return null;
+            }
+        }
+
+        public override string Title
+        {
+            get { return (string)StringTable.aei(); }
+        }
+
+        public override string Terminator
+        {
+            get { return (string)StringTable.aeh(); }
+        }
+    }
+}

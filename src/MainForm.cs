@@ -1,0 +1,1019 @@
+namespace InputDialogs
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        internal partial class DesignerAccessors
+        {
+            /// <summary>
+            /// Each setter takes an object and casts it to the type that owns the property. A
+            /// mismatched target throws InvalidCastException, and a null target throws
+            /// NullReferenceException at the member access.
+            /// </summary>
+            internal static void SetFirstButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            /// <summary>
+            /// Getters take MainForm directly, so they cannot fail a cast. They return the field as
+            /// it is when called, so a field that has not been assigned yet comes back null.
+            /// </summary>
+            internal static System.Windows.Forms.Button GetFirstButtonForSize(MainForm form)
+            {
+                return form.ca;
+            }
+            /// <summary>
+            /// Tab order runs by TabIndex within the same parent. Equal indexes are ordered by
+            /// z-order, so distinct values keep the order predictable.
+            /// </summary>
+            internal static void SetFirstButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            /// <summary>
+            /// Returns the same field as the other getters of this group. The property named in
+            /// each getter's name changes nothing about what is returned.
+            /// </summary>
+            internal static System.Windows.Forms.Button GetFirstButtonForTabIndex(MainForm form)
+            {
+                return form.ca;
+            }
+            /// <summary>
+            /// An ampersand in the text marks the next letter as an Alt mnemonic. Write
+            /// "&amp;&amp;" to show a literal ampersand.
+            /// </summary>
+            internal static void SetFirstButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetFirstButtonForText(MainForm form)
+            {
+                return form.ca;
+            }
+            /// <summary>
+            /// When true and visual styles are on, the themed background is drawn and BackColor is
+            /// ignored.
+            /// </summary>
+            internal static void SetFirstButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetFirstButtonForVisualStyle(MainForm form)
+            {
+                return form.ca;
+            }
+            /// <summary>
+            /// Each call adds another subscription, and subscriptions are not checked for
+            /// duplicates. Adding the same handler twice makes it run twice per click.
+            /// </summary>
+            internal static void AddFirstButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForAutoSize(MainForm form)
+            {
+                return form.cf;
+            }
+            /// <summary>
+            /// When AutoSize is true the label sizes itself to its text, so a size set with
+            /// SetFirstLabelSize is overridden. Set AutoSize to false first if a fixed size is
+            /// wanted.
+            /// </summary>
+            internal static void SetFirstLabelAutoSize(object target, bool value)
+            {
+                ((System.Windows.Forms.Control)target).AutoSize = value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForLocation(MainForm form)
+            {
+                return form.cf;
+            }
+            /// <summary>
+            /// Location is in pixels relative to the parent's client area. For example, (12, 27)
+            /// places the top-left corner 12 pixels right of and 27 pixels below that area's
+            /// corner.
+            /// </summary>
+            internal static void SetFirstLabelLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForName(MainForm form)
+            {
+                return form.cf;
+            }
+            /// <summary>
+            /// Name is the key for Controls["name"] lookups, which ignore case and return the first
+            /// match. Duplicate names are allowed but make later lookups ambiguous.
+            /// </summary>
+            internal static void SetFirstLabelName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForSize(MainForm form)
+            {
+                return form.cf;
+            }
+            internal static void SetFirstLabelSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForTabIndex(MainForm form)
+            {
+                return form.cf;
+            }
+            /// <summary>
+            /// A label never takes focus. Its TabIndex still matters, because its mnemonic moves
+            /// focus to the next control in tab order. Give it the index just below the control it
+            /// names.
+            /// </summary>
+            internal static void SetFirstLabelTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForText(MainForm form)
+            {
+                return form.cf;
+            }
+            internal static void SetFirstLabelText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForLocation(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForName(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForSize(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForTabIndex(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForText(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForVisualStyle(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void SetSecondButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForClick(MainForm form)
+            {
+                return form.cr;
+            }
+            /// <summary>
+            /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
+            /// </summary>
+            internal static void AddSecondButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForLocation(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForName(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForSize(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForTabIndex(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForText(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForVisualStyle(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void SetThirdButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForClick(MainForm form)
+            {
+                return form.cs;
+            }
+            /// <summary>
+            /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
+            /// </summary>
+            internal static void AddThirdButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForLocation(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForName(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForSize(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForTabIndex(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForText(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForVisualStyle(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void SetFourthButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForClick(MainForm form)
+            {
+                return form.ct;
+            }
+            /// <summary>
+            /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
+            /// </summary>
+            internal static void AddFourthButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForAutoSize(MainForm form)
+            {
+                return form.dl;
+            }
+            /// <summary>
+            /// Same AutoSize rule as SetFirstLabelAutoSize: true overrides any fixed size.
+            /// </summary>
+            internal static void SetSecondLabelAutoSize(object target, bool value)
+            {
+                ((System.Windows.Forms.Control)target).AutoSize = value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForLocation(MainForm form)
+            {
+                return form.dl;
+            }
+            internal static void SetSecondLabelLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForName(MainForm form)
+            {
+                return form.dl;
+            }
+            internal static void SetSecondLabelName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForSize(MainForm form)
+            {
+                return form.dl;
+            }
+            internal static void SetSecondLabelSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForTabIndex(MainForm form)
+            {
+                return form.dl;
+            }
+            /// <summary>
+            /// Same rule as SetFirstLabelTabIndex: its mnemonic focuses the next control in tab
+            /// order.
+            /// </summary>
+            internal static void SetSecondLabelTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForText(MainForm form)
+            {
+                return form.dl;
+            }
+            internal static void SetSecondLabelText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForLocation(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForName(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForSize(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForTabIndex(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForText(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForVisualStyle(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void SetFifthButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForClick(MainForm form)
+            {
+                return form.dp;
+            }
+            /// <summary>
+            /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
+            /// </summary>
+            internal static void AddFifthButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForLocation(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonLocation(object target, System.Drawing.Point value)
+            {
+                ((System.Windows.Forms.Control)target).Location = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForName(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForSize(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Control)target).Size = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForTabIndex(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonTabIndex(object target, int value)
+            {
+                ((System.Windows.Forms.Control)target).TabIndex = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForText(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonText(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Text = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForVisualStyle(MainForm form)
+            {
+                return form.dq;
+            }
+            internal static void SetSixthButtonVisualStyle(object target, bool value)
+            {
+                ((System.Windows.Forms.ButtonBase)target).UseVisualStyleBackColor = value;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForClick(MainForm form)
+            {
+                return form.dq;
+            }
+            /// <summary>
+            /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
+            /// </summary>
+            internal static void AddSixthButtonClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).Click += value;
+            }
+            internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForName(MainForm form)
+            {
+                return form.dr;
+            }
+            internal static void SetMainMenuItemName(object target, string value)
+            {
+                ((System.Windows.Forms.ToolStripItem)target).Name = value;
+            }
+            internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForSize(MainForm form)
+            {
+                return form.dr;
+            }
+            /// <summary>
+            /// ToolStripMenuItem sizes itself by default, so the strip's layout may replace a size
+            /// set here.
+            /// </summary>
+            internal static void SetMainMenuItemSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.ToolStripItem)target).Size = value;
+            }
+            internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForText(MainForm form)
+            {
+                return form.dr;
+            }
+            internal static void SetMainMenuItemText(object target, string value)
+            {
+                ((System.Windows.Forms.ToolStripItem)target).Text = value;
+            }
+            internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForClick(MainForm form)
+            {
+                return form.dr;
+            }
+            /// <summary>
+            /// The cast is to ToolStripItem, not Control, because menu items are not controls.
+            /// Passing a Button throws InvalidCastException. Repeated calls stack handlers.
+            /// </summary>
+            internal static void AddMainMenuItemClick(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.ToolStripItem)target).Click += value;
+            }
+            /// <summary>
+            /// Apply is overloaded on the type of value, and every overload except the
+            /// ControlCollection one casts target to a form or container. A bare null value is
+            /// ambiguous across the reference-type overloads and does not compile. A literal 0 is
+            /// ambiguous across the enum overloads, so cast it to the intended enum type.
+            /// </summary>
+            internal static void Apply(object target, System.Drawing.SizeF value)
+            {
+                ((System.Windows.Forms.ContainerControl)target).AutoScaleDimensions = value;
+            }
+            /// <summary>
+            /// AutoScaleDimensions records the sizes the layout was built for. At run time the
+            /// container compares them with the current font or DPI and scales its children by the
+            /// ratio. For example, dimensions of 6 by 13 run under an 8 by 16 font make a
+            /// 75-pixel-wide button about 100 pixels wide.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.AutoScaleMode value)
+            {
+                ((System.Windows.Forms.ContainerControl)target).AutoScaleMode = value;
+            }
+            /// <summary>
+            /// ClientSize excludes the border and title bar. A client size of 400 by 300 therefore
+            /// gives a larger outer window, by however much the current border style adds.
+            /// </summary>
+            internal static void SetFormClientSize(object target, System.Drawing.Size value)
+            {
+                ((System.Windows.Forms.Form)target).ClientSize = value;
+            }
+            /// <summary>
+            /// Returns the target's own Controls collection, so adds made through it change that
+            /// target's children directly. The target must be a control, not a form-only type.
+            /// </summary>
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSixthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetSixthButtonForControls(MainForm form)
+            {
+                return form.dq;
+            }
+            /// <summary>
+            /// Unlike most Apply overloads, target here must be a ControlCollection, not a control.
+            /// Passing a form or button throws InvalidCastException. Pass the result of one of the
+            /// GetControlsFor methods instead.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFifthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetFifthButtonForControls(MainForm form)
+            {
+                return form.dp;
+            }
+            internal static void AddFifthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSecondLabel(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Label GetSecondLabelForControls(MainForm form)
+            {
+                return form.dl;
+            }
+            internal static void AddSecondLabelToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFourthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetFourthButtonForControls(MainForm form)
+            {
+                return form.ct;
+            }
+            internal static void AddFourthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForThirdButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetThirdButtonForControls(MainForm form)
+            {
+                return form.cs;
+            }
+            internal static void AddThirdButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSecondButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetSecondButtonForControls(MainForm form)
+            {
+                return form.cr;
+            }
+            internal static void AddSecondButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFirstLabel(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Label GetFirstLabelForControls(MainForm form)
+            {
+                return form.cf;
+            }
+            internal static void AddFirstLabelToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFirstButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetFirstButtonForControls(MainForm form)
+            {
+                return form.ca;
+            }
+            /// <summary>
+            /// A control has only one parent. Adding it to this collection removes it from any
+            /// collection it was in before. Controls added later sit behind those added earlier,
+            /// which also decides which docked control claims its edge first.
+            /// </summary>
+            internal static void AddFirstButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSeventhButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetSeventhButtonForControls(MainForm form)
+            {
+                return form.bz;
+            }
+            internal static void AddSeventhButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForEighthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetEighthButtonForControls(MainForm form)
+            {
+                return form.bx;
+            }
+            internal static void AddEighthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForNinthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetNinthButtonForControls(MainForm form)
+            {
+                return form.bw;
+            }
+            internal static void AddNinthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForTenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetTenthButtonForControls(MainForm form)
+            {
+                return form.bv;
+            }
+            internal static void AddTenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForEleventhButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetEleventhButtonForControls(MainForm form)
+            {
+                return form.bu;
+            }
+            internal static void AddEleventhButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForTwelfthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetTwelfthButtonForControls(MainForm form)
+            {
+                return form.bt;
+            }
+            internal static void AddTwelfthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForThirteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetThirteenthButtonForControls(MainForm form)
+            {
+                return form.bs;
+            }
+            internal static void AddThirteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFourteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetFourteenthButtonForControls(MainForm form)
+            {
+                return form.br;
+            }
+            internal static void AddFourteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForFifteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetFifteenthButtonForControls(MainForm form)
+            {
+                return form.bq;
+            }
+            internal static void AddFifteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSixteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetSixteenthButtonForControls(MainForm form)
+            {
+                return form.bp;
+            }
+            internal static void AddSixteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSeventeenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetSeventeenthButtonForControls(MainForm form)
+            {
+                return form.bo;
+            }
+            internal static void AddSeventeenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForEighteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetEighteenthButtonForControls(MainForm form)
+            {
+                return form.bn;
+            }
+            internal static void AddEighteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForNineteenthButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetNineteenthButtonForControls(MainForm form)
+            {
+                return form.bm;
+            }
+            internal static void AddNineteenthButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForTwentiethButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetTwentiethButtonForControls(MainForm form)
+            {
+                return form.bl;
+            }
+            internal static void AddTwentiethButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForTwentyFirstButton(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.Button GetTwentyFirstButtonForControls(MainForm form)
+            {
+                return form.bk;
+            }
+            internal static void AddTwentyFirstButtonToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForContentTree(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.TreeView GetContentTreeForControls(MainForm form)
+            {
+                return form.bj;
+            }
+            internal static void AddContentTreeToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForMainMenu(object target)
+            {
+                return ((System.Windows.Forms.Control)target).Controls;
+            }
+            internal static System.Windows.Forms.MenuStrip GetMainMenuForControls(MainForm form)
+            {
+                return form.bd;
+            }
+            /// <summary>
+            /// The menu strip must be in Controls to be drawn. Its place in the add order decides
+            /// whether docked controls are laid out around it or under it.
+            /// </summary>
+            internal static void AddMainMenuToControls(object target, System.Windows.Forms.Control value)
+            {
+                ((System.Windows.Forms.Control.ControlCollection)target).Add(value);
+            }
+            /// <summary>
+            /// GetObject returns null when no resource of that name exists and throws
+            /// ArgumentNullException for a null name. Callers must cast the result, so a resource
+            /// of the wrong type fails at the cast, not here.
+            /// </summary>
+            internal static object GetResourceObject(object target, string value)
+            {
+                return ((System.Resources.ResourceManager)target).GetObject(value);
+            }
+            /// <summary>
+            /// A null icon makes the form fall back to the default window icon.
+            /// </summary>
+            internal static void Apply(object target, System.Drawing.Icon value)
+            {
+                ((System.Windows.Forms.Form)target).Icon = value;
+            }
+            /// <summary>
+            /// With KeyPreview true, the form's key events fire before those of the focused
+            /// control. A form-level KeyPress handler then sees every key first and can set Handled
+            /// to stop the control from receiving it.
+            /// </summary>
+            internal static void SetFormKeyPreview(object target, bool value)
+            {
+                ((System.Windows.Forms.Form)target).KeyPreview = value;
+            }
+            internal static System.Windows.Forms.MenuStrip GetMainMenuForMainMenuStrip(MainForm form)
+            {
+                return form.bd;
+            }
+            /// <summary>
+            /// MainMenuStrip decides which menu strip gets keyboard activation with Alt and menu
+            /// merging. It does not add the strip to the form. The strip must also be added through
+            /// AddMainMenuToControls, or it is never shown.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.MenuStrip value)
+            {
+                ((System.Windows.Forms.Form)target).MainMenuStrip = value;
+            }
+            /// <summary>
+            /// Casts to Control, so any control is accepted, not only a form.
+            /// </summary>
+            internal static void SetFormName(object target, string value)
+            {
+                ((System.Windows.Forms.Control)target).Name = value;
+            }
+            internal static void Apply(object target, System.Windows.Forms.SizeGripStyle value)
+            {
+                ((System.Windows.Forms.Form)target).SizeGripStyle = value;
+            }
+            /// <summary>
+            /// StartPosition takes effect only when the form is first shown. Setting it afterwards
+            /// does not move the window.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.FormStartPosition value)
+            {
+                ((System.Windows.Forms.Form)target).StartPosition = value;
+            }
+            /// <summary>
+            /// Handlers can set Cancel on the event arguments to keep the form open. Each call adds
+            /// one more subscription, so registering twice runs the handler twice.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.FormClosingEventHandler value)
+            {
+                ((System.Windows.Forms.Form)target).FormClosing += value;
+            }
+            /// <summary>
+            /// Load fires once, before the form is first shown. Settings that depend on the final
+            /// layout belong here, not in earlier setup.
+            /// </summary>
+            internal static void AddFormLoadHandler(object target, System.EventHandler value)
+            {
+                ((System.Windows.Forms.Form)target).Load += value;
+            }
+            /// <summary>
+            /// Subscribes to KeyPress on whatever control target is. Only with KeyPreview set on
+            /// the form does a handler on the form see keys typed into its child controls.
+            /// </summary>
+            internal static void Apply(object target, System.Windows.Forms.KeyPressEventHandler value)
+            {
+                ((System.Windows.Forms.Control)target).KeyPress += value;
+            }
+            internal static System.Windows.Forms.MenuStrip GetMainMenuForResumeLayout(MainForm form)
+            {
+                return form.bd;
+            }
+            /// <summary>
+            /// ResumeLayout(true) runs any pending layout at once; false only lifts this level of
+            /// suspension. Each call should match an earlier SuspendLayout on the same control.
+            /// </summary>
+            internal static void ResumeControlLayout(object target, bool value)
+            {
+                ((System.Windows.Forms.Control)target).ResumeLayout(value);
+            }
+            internal static System.Windows.Forms.MenuStrip GetMainMenuForPerformLayout(MainForm form)
+            {
+                return form.bd;
+            }
+            /// <summary>
+            /// PerformLayout only marks layout as pending while the control is still suspended. It
+            /// has an effect only after the matching ResumeLayout, so keep it after the resume
+            /// call.
+            /// </summary>
+            internal static void PerformControlLayout(object target)
+            {
+                ((System.Windows.Forms.Control)target).PerformLayout();
+            }
+            /// <summary>
+            /// Same operation as ResumeControlLayout; it exists as a separate entry for the form
+            /// itself. Call it after the child controls have been resumed, so the form lays out
+            /// children whose sizes are already settled.
+            /// </summary>
+            internal static void ResumeControlLayoutAfterInit(object target, bool value)
+            {
+                ((System.Windows.Forms.Control)target).ResumeLayout(value);
+            }
+            /// <summary>
+            /// Same as PerformControlLayout. Call it after ResumeControlLayoutAfterInit for the
+            /// reason given there.
+            /// </summary>
+            internal static void PerformControlLayoutAgain(object target)
+            {
+                ((System.Windows.Forms.Control)target).PerformLayout();
+            }
+            /// <summary>
+            /// Requires target to be a MainForm, because the cast is not checked first and any
+            /// other type throws InvalidCastException. The same object is cast again for each call
+            /// below, so all three calls act on one form.
+            /// </summary>
+            internal static void UpdateMainMenuLayout(object target, bool value)
+            {
+                // The && short-circuits, so when value is false dcs is never called and only the
+                // last call runs. When value is true, the middle call is skipped whenever dcs
+                // returns null.
+                if (value && dcs((MainForm)target) != null)
+                {
+                    // This runs before ejk. Moving it below ejk changes the order in which the two
+                    // calls see the form.
+                    eeo((object)dct((MainForm)target));
+                }
+                // This runs in both branches, with the same value that was passed in.
+                ejk(target, value);
+            }
+        }
+    }
+}

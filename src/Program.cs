@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace InputDialogs
+{
+    public class ListFragment : TreeNode2
+    {
+        public ListFragment(Dictionary<string, string> attributes, TreeNode2 parent)
+            : base(TokenKind.List, attributes, parent)
+        {
+        }
+
+        public override bool IsHidden
+        {
+            get { return true; }
+        }
+
+        public override string ToString()
+        {
+            string arguments = GetAttribute((string)StringTable.zt());
+            return (string)StringTable.aet() + GetAttribute((string)StringTable.zq()) + (string.IsNullOrEmpty(arguments) ? string.Empty : (string)StringTable.rk() + arguments + (string)StringTable.rx());
+        }
+
+        public override string Title
+        {
+            get
+            {
+                string arguments = GetAttribute((string)StringTable.zt());
+                string[] parts = new string[] { (string)StringTable.aer(), GetAttribute((string)StringTable.zq()), (string)StringTable.rk(),
+                    string.IsNullOrEmpty(arguments) ? string.Empty : arguments, (string)StringTable.aes() };
+                return string.Concat(parts);
+            }
+        }
+
+        public override string Terminator
+        {
+            get { return (string)StringTable.aeh(); }
+        }
+    }
+}

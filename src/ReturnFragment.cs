@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+
+namespace InputDialogs
+{
+    public class ReturnFragment : TreeNode2
+    {
+        public ReturnFragment(Dictionary<string, string> attributes, TreeNode2 parent)
+            : base(TokenKind.Return, attributes, parent)
+        {
+        }
+
+        public override bool IsHidden
+        {
+            get { return true; }
+        }
+
+        public override string ToString()
+        {
+            return (string)StringTable.aem();
+        }
+
+        public override string Name
+        {
+            get
+            {
+                if (Parent == null)
+                    return null;
+
+                if (Index == 0 || Validation.ΐ.avj(this).Source != TokenKind.Tag)
+                    return (string)StringTable.ael();
+
+                return null;
+            }
+        }
+
+        public override string Title
+        {
+            get { return (string)StringTable.aek(); }
+        }
+
+        public override string Terminator
+        {
+            get { return (string)StringTable.aeh(); }
+        }
+    }
+}

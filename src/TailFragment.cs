@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace InputDialogs
+{
+    public class TailFragment : TreeNode2
+    {
+        public TailFragment(Dictionary<string, string> attributes, TreeNode2 parent) 
+          : base(TokenKind.Tail, attributes, parent)
+        {
+        }
+
+        public override string Name
+        {
+            get { return null; }
+        }
+
+        public override string ToString()
+        {
+            string key = GetAttribute((string)StringTable.zx());
+            return (string)StringTable.pm() + (string.IsNullOrEmpty(key) ? string.Empty : (string)StringTable.zh() + key);
+        }
+
+        public override string Title
+        {
+            get
+            {
+                return ToString() + (string)StringTable.aeg();
+            }
+        }
+    }
+}
