@@ -86,6 +86,19 @@ namespace InputDialogs {
         public void RemoveRecentFile(string ss) {
             RecentFiles.Remove(ss);
         }
+        public void Save(string path) {
+            XmlDocument xd = new XmlDocument();
+            xd.AppendChild(xd.CreateElement("settings"));
+            AppendElement(xd, "appname", Culture);
+            AppendElement(xd, "fsize", ZoomLevel.ToString());
+            AppendElement(xd, "forecolor", TextColor.ToArgb().ToString());
+            AppendElement(xd, "backcolor", BackColor.ToArgb().ToString());
+            AppendElement(xd, "filehistory", string.Join("|", RecentFiles));
+            AppendElement(xd, "doc_wrap", ShowStatusBar.ToString());
+            AppendElement(xd, "doc_num", AutoSave.ToString());
+            AppendElement(xd, "reopen_file", ShowTips.ToString());
+            xd.Save(path ?? GetDataFolderPath());
+        }
         private static void AppendElement(XmlDocument xd, string n, string v) {
             XmlElement xe = xd.CreateElement(n);
             xe.InnerText = v;

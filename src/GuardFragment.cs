@@ -27,7 +27,7 @@ namespace InputDialogs
                 if (Parent == null)
                     return null;
 
-                if (Index == 0 || Validation.ΐ.avj(this).Source != TokenKind.Tag && Validation.ΐ.avj(this).Source != TokenKind.Return)
+                if (Index == 0 || PreviousSibling.Source != TokenKind.Tag && PreviousSibling.Source != TokenKind.Return)
                     return (string)StringTable.aej();
 
                 return null;

@@ -27,7 +27,7 @@ namespace InputDialogs
                 if (Parent == null)
                     return null;
 
-                if (Index == 0 || Validation.ΐ.avj(this).Source != TokenKind.Tag)
+                if (Index == 0 || PreviousSibling.Source != TokenKind.Tag)
                     return (string)StringTable.ael();
 
                 return null;

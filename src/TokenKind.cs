@@ -28,6 +28,14 @@ namespace InputDialogs
         Tag,
         HashD,
         Value,
-        HashE
+        HashE,
+        List,
+        ValueList,
+        Array,
+        Return,
+        Namespace,
+        Tail,
+        Conversion,
+        Property
     }
 }

@@ -93,10 +93,42 @@ namespace InputDialogs
 				return null;
 			}
 		}//Value
+		public virtual string Terminator
+		{
+			get
+			{
+				return null;
+			}
+		}//Terminator
 		public TreeNode2 Resolve()
 		{
 			return FindMatch(this);
 		}//Resolve
+		/// <summary>
+		/// ближайший нод перед данным, объявивший имя, которое данный использует:
+		/// сначала старшие сиблы, потом родитель и его старшие сиблы, и так до корня
+		/// </summary>
+		/// <param name="нод"></param>
+		/// <returns></returns>
+		private static TreeNode2 FindMatch(TreeNode2 нод)
+		{
+			for(TreeNode2 кандидат = нод.PreviousSibling ?? нод.Parent; кандидат != null; кандидат = кандидат.PreviousSibling ?? кандидат.Parent)
+			{
+				string имя = кандидат.GetAttribute(StringTable.zq());
+				if(имя.Length == 0)
+				{
+					continue;
+				}//если ничего не объявляет
+				foreach(string ключ in нод.Attributes.Keys)
+				{
+					if(Matches(нод.GetAttribute(ключ), имя, true, true))
+					{
+						return кандидат;
+					}//если используется
+				}//фор
+			}//фор
+			return null;
+		}//FindMatch
 		/// <summary>
 		/// цепочка семейки, родственнички
 		/// отец и дед ...
