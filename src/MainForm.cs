@@ -1,7 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
 namespace InputDialogs
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
+        private readonly string[] args;
+        private readonly AppSettings settings = new AppSettings();
+        private TreeNode2 root;
+
+        public MainForm(string[] args)
+        {
+            InitializeComponent();
+            this.args = args;
+        }
+
+        private void MainFormLoad(object sender, EventArgs e)
+        {
+            settings.Load2(new PrimaryValueOption(args));
+            bj.Font = new System.Drawing.Font(bj.Font.FontFamily, settings.ZoomLevel);
+            bj.ForeColor = settings.TextColor;
+            bj.BackColor = settings.BackColor;
+            cf.Visible = dl.Visible = settings.ShowStatusBar;
+            Text = settings.Culture + (settings.DisplayName.Length > 0 ? " - " + settings.DisplayName : string.Empty);
+            Dictionary<string, string> attributes = new Dictionary<string, string>();
+            attributes[StringTable.zq()] = settings.DisplayName;
+            root = new KeyFragment(attributes, null);
+            bj.Nodes.Add(new TreeNode(root.ToString()) { Tag = root });
+        }
+
+        private void MainFormClosing(object sender, FormClosingEventArgs e)
+        {
+            settings.Save(null);
+        }
+
         internal partial class DesignerAccessors
         {
             /// <summary>

@@ -1,8 +1,20 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace InputDialogs
 {
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new MainForm(args));
+        }
+    }
+
     public class ListFragment : TreeNode2
     {
         public ListFragment(Dictionary<string, string> attributes, TreeNode2 parent)
