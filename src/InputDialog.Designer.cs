@@ -69,6 +69,7 @@ namespace InputDialogs
             okButton.TabIndex = 28;
             okButton.Text = "‘ ®£« áª®";
             okButton.UseVisualStyleBackColor = true;
+            okButton.Click += new System.EventHandler(CaptureShiftState);
             // 
             // textBox2
             // 

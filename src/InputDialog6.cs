@@ -98,6 +98,7 @@ namespace InputDialogs
 			this.okButton.TabIndex = 6;
 			this.okButton.Text = StringTable.rr();
 			this.okButton.UseVisualStyleBackColor = true;
+			this.okButton.Click += new EventHandler(this.CheckShiftPressed);
 			this.inputBox.Location = new Point(43, 29);
 			this.inputBox.Name = StringTable.rw();
 			this.inputBox.Size = new Size(768, 22);

@@ -134,6 +134,7 @@ namespace InputDialogs
 			okButton.TabIndex = 28;
 			okButton.Text = StringTable.rr();
 			okButton.UseVisualStyleBackColor = true;
+			okButton.Click += new System.EventHandler(OkButtonClick);
 			valueBox.Location = new System.Drawing.Point(366, 29);
 			valueBox.Name = StringTable.rw();
 			valueBox.Size = new System.Drawing.Size(439, 22);

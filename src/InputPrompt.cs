@@ -90,6 +90,7 @@ namespace InputDialogs {
       this.buttonOk.TabIndex = 12;
       this.buttonOk.Text = (string)StringTable.rr();
       this.buttonOk.UseVisualStyleBackColor = true;
+      this.buttonOk.Click += new EventHandler(this.UpdateShiftState);
       this.inputBox.Location = new Point(72, 29);
       this.inputBox.Name = (string)StringTable.rw();
       this.inputBox.Size = new System.Drawing.Size(742, 22);

@@ -78,6 +78,7 @@ namespace InputDialogs
             okButton.TabIndex = 28;
             okButton.Text = StringTable.rr();
             okButton.UseVisualStyleBackColor = true;
+            okButton.Click += new System.EventHandler(CaptureShiftState);
             //
             // detailsTextBox
             //
@@ -147,8 +148,7 @@ namespace InputDialogs
         private void CaptureShiftState(object sender, System.EventArgs e)
         {
             // Reads the Shift state at the moment this handler runs, not when the dialog closes.
-            // Nothing shown here attaches it to an event, so until it is wired up ShiftHeld()
-            // returns false.
+            // The OK button's Click runs it, so ShiftHeld() tells whether Shift was held on OK.
             shiftHeld = (ModifierKeys & Keys.Shift) != 0;
         }
     }
