@@ -79,6 +79,7 @@ namespace InputDialogs
             DesignerAccessors.SetMainMenuItemName(DesignerAccessors.GetMainMenuItemForName(this), "dr");
             DesignerAccessors.SetMainMenuItemSize(DesignerAccessors.GetMainMenuItemForSize(this), new System.Drawing.Size(44, 20));
             DesignerAccessors.SetMainMenuItemText(DesignerAccessors.GetMainMenuItemForText(this), "Save");
+            DesignerAccessors.AddMainMenuItemClick(DesignerAccessors.GetMainMenuItemForClick(this), new System.EventHandler(this.SaveMenuItemClick));
             // 
             // bj
             // 
@@ -87,6 +88,7 @@ namespace InputDialogs
             this.bj.Name = "bj";
             this.bj.Size = new System.Drawing.Size(460, 246);
             this.bj.TabIndex = 1;
+            this.bj.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.ContentTreeAfterSelect);
             // 
             // ca
             // 
@@ -96,6 +98,7 @@ namespace InputDialogs
             DesignerAccessors.SetFirstButtonTabIndex(DesignerAccessors.GetFirstButtonForTabIndex(this), 2);
             DesignerAccessors.SetFirstButtonText(DesignerAccessors.GetFirstButtonForText(this), "Edit");
             DesignerAccessors.SetFirstButtonVisualStyle(DesignerAccessors.GetFirstButtonForVisualStyle(this), true);
+            DesignerAccessors.AddFirstButtonClick(this.ca, new System.EventHandler(this.EditButtonClick));
             // 
             // cr
             // 
@@ -105,6 +108,7 @@ namespace InputDialogs
             DesignerAccessors.SetSecondButtonTabIndex(DesignerAccessors.GetSecondButtonForTabIndex(this), 3);
             DesignerAccessors.SetSecondButtonText(DesignerAccessors.GetSecondButtonForText(this), "Delete");
             DesignerAccessors.SetSecondButtonVisualStyle(DesignerAccessors.GetSecondButtonForVisualStyle(this), true);
+            DesignerAccessors.AddSecondButtonClick(DesignerAccessors.GetSecondButtonForClick(this), new System.EventHandler(this.DeleteButtonClick));
             // 
             // cs
             // 
@@ -114,6 +118,8 @@ namespace InputDialogs
             DesignerAccessors.SetThirdButtonTabIndex(DesignerAccessors.GetThirdButtonForTabIndex(this), 4);
             DesignerAccessors.SetThirdButtonText(DesignerAccessors.GetThirdButtonForText(this), "Equal");
             DesignerAccessors.SetThirdButtonVisualStyle(DesignerAccessors.GetThirdButtonForVisualStyle(this), true);
+            this.cs.Tag = TokenKind.Equal;
+            DesignerAccessors.AddThirdButtonClick(DesignerAccessors.GetThirdButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
             // ct
             // 
@@ -123,6 +129,8 @@ namespace InputDialogs
             DesignerAccessors.SetFourthButtonTabIndex(DesignerAccessors.GetFourthButtonForTabIndex(this), 5);
             DesignerAccessors.SetFourthButtonText(DesignerAccessors.GetFourthButtonForText(this), "Assign");
             DesignerAccessors.SetFourthButtonVisualStyle(DesignerAccessors.GetFourthButtonForVisualStyle(this), true);
+            this.ct.Tag = TokenKind.Assign;
+            DesignerAccessors.AddFourthButtonClick(DesignerAccessors.GetFourthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
             // dp
             // 
@@ -132,6 +140,8 @@ namespace InputDialogs
             DesignerAccessors.SetFifthButtonTabIndex(DesignerAccessors.GetFifthButtonForTabIndex(this), 6);
             DesignerAccessors.SetFifthButtonText(DesignerAccessors.GetFifthButtonForText(this), "Key");
             DesignerAccessors.SetFifthButtonVisualStyle(DesignerAccessors.GetFifthButtonForVisualStyle(this), true);
+            this.dp.Tag = TokenKind.Key;
+            DesignerAccessors.AddFifthButtonClick(DesignerAccessors.GetFifthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
             // dq
             // 
@@ -141,6 +151,8 @@ namespace InputDialogs
             DesignerAccessors.SetSixthButtonTabIndex(DesignerAccessors.GetSixthButtonForTabIndex(this), 7);
             DesignerAccessors.SetSixthButtonText(DesignerAccessors.GetSixthButtonForText(this), "Range");
             DesignerAccessors.SetSixthButtonVisualStyle(DesignerAccessors.GetSixthButtonForVisualStyle(this), true);
+            this.dq.Tag = TokenKind.Range;
+            DesignerAccessors.AddSixthButtonClick(DesignerAccessors.GetSixthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
             // bz
             // 
@@ -150,6 +162,8 @@ namespace InputDialogs
             this.bz.TabIndex = 8;
             this.bz.Text = "Join";
             this.bz.UseVisualStyleBackColor = true;
+            this.bz.Tag = TokenKind.Join;
+            this.bz.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bx
             // 
@@ -159,6 +173,8 @@ namespace InputDialogs
             this.bx.TabIndex = 9;
             this.bx.Text = "Enter";
             this.bx.UseVisualStyleBackColor = true;
+            this.bx.Tag = TokenKind.Enter;
+            this.bx.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bw
             // 
@@ -168,6 +184,8 @@ namespace InputDialogs
             this.bw.TabIndex = 10;
             this.bw.Text = "Terminal";
             this.bw.UseVisualStyleBackColor = true;
+            this.bw.Tag = TokenKind.Terminal;
+            this.bw.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bv
             // 
@@ -177,6 +195,8 @@ namespace InputDialogs
             this.bv.TabIndex = 11;
             this.bv.Text = "Dot";
             this.bv.UseVisualStyleBackColor = true;
+            this.bv.Tag = TokenKind.Dot;
+            this.bv.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bu
             // 
@@ -186,6 +206,8 @@ namespace InputDialogs
             this.bu.TabIndex = 12;
             this.bu.Text = "Query";
             this.bu.UseVisualStyleBackColor = true;
+            this.bu.Tag = TokenKind.Query;
+            this.bu.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bt
             // 
@@ -195,6 +217,8 @@ namespace InputDialogs
             this.bt.TabIndex = 13;
             this.bt.Text = "Tag";
             this.bt.UseVisualStyleBackColor = true;
+            this.bt.Tag = TokenKind.Tag;
+            this.bt.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bs
             // 
@@ -204,6 +228,8 @@ namespace InputDialogs
             this.bs.TabIndex = 14;
             this.bs.Text = "Value";
             this.bs.UseVisualStyleBackColor = true;
+            this.bs.Tag = TokenKind.Value;
+            this.bs.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // br
             // 
@@ -213,6 +239,8 @@ namespace InputDialogs
             this.br.TabIndex = 15;
             this.br.Text = "List";
             this.br.UseVisualStyleBackColor = true;
+            this.br.Tag = TokenKind.List;
+            this.br.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bq
             // 
@@ -222,6 +250,8 @@ namespace InputDialogs
             this.bq.TabIndex = 16;
             this.bq.Text = "ValueList";
             this.bq.UseVisualStyleBackColor = true;
+            this.bq.Tag = TokenKind.ValueList;
+            this.bq.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bp
             // 
@@ -231,6 +261,8 @@ namespace InputDialogs
             this.bp.TabIndex = 17;
             this.bp.Text = "Array";
             this.bp.UseVisualStyleBackColor = true;
+            this.bp.Tag = TokenKind.Array;
+            this.bp.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bo
             // 
@@ -240,6 +272,8 @@ namespace InputDialogs
             this.bo.TabIndex = 18;
             this.bo.Text = "Return";
             this.bo.UseVisualStyleBackColor = true;
+            this.bo.Tag = TokenKind.Return;
+            this.bo.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bn
             // 
@@ -249,6 +283,8 @@ namespace InputDialogs
             this.bn.TabIndex = 19;
             this.bn.Text = "Namespace";
             this.bn.UseVisualStyleBackColor = true;
+            this.bn.Tag = TokenKind.Namespace;
+            this.bn.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bm
             // 
@@ -258,6 +294,8 @@ namespace InputDialogs
             this.bm.TabIndex = 20;
             this.bm.Text = "Tail";
             this.bm.UseVisualStyleBackColor = true;
+            this.bm.Tag = TokenKind.Tail;
+            this.bm.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bl
             // 
@@ -267,6 +305,8 @@ namespace InputDialogs
             this.bl.TabIndex = 21;
             this.bl.Text = "Conversion";
             this.bl.UseVisualStyleBackColor = true;
+            this.bl.Tag = TokenKind.Conversion;
+            this.bl.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // bk
             // 
@@ -276,6 +316,8 @@ namespace InputDialogs
             this.bk.TabIndex = 22;
             this.bk.Text = "Property";
             this.bk.UseVisualStyleBackColor = true;
+            this.bk.Tag = TokenKind.Property;
+            this.bk.Click += new System.EventHandler(this.KindButtonClick);
             // 
             // cf
             // 
@@ -333,6 +375,7 @@ namespace InputDialogs
             DesignerAccessors.Apply(this, System.Windows.Forms.FormStartPosition.CenterScreen);
             DesignerAccessors.AddFormLoadHandler(this, new System.EventHandler(this.MainFormLoad));
             DesignerAccessors.Apply(this, new System.Windows.Forms.FormClosingEventHandler(this.MainFormClosing));
+            DesignerAccessors.Apply(this, new System.Windows.Forms.KeyPressEventHandler(this.MainFormKeyPress));
             DesignerAccessors.ResumeControlLayout(DesignerAccessors.GetMainMenuForResumeLayout(this), false);
             DesignerAccessors.PerformControlLayout(DesignerAccessors.GetMainMenuForPerformLayout(this));
             DesignerAccessors.ResumeControlLayoutAfterInit(this, false);

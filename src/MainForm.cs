@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace InputDialogs
@@ -32,7 +34,292 @@ namespace InputDialogs
 
         private void MainFormClosing(object sender, FormClosingEventArgs e)
         {
+            if (settings.AutoSave && settings.FilePath.Length > 0)
+            {
+                SaveMenuItemClick(sender, e);
+            }
             settings.Save(null);
+        }
+
+        private void MainFormKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                EditButtonClick(sender, e);
+            }
+        }
+
+        private void KindButtonClick(object sender, EventArgs e)
+        {
+            TreeNode2 node = CreateNode((TokenKind)((Control)sender).Tag);
+            bool shift;
+            if (ShowNodeDialog(node, out shift) != DialogResult.Cancel)
+            {
+                AddNode(node, shift);
+            }
+        }
+
+        /// <summary>
+        /// The selected item, or null when nothing or the root is selected.
+        /// </summary>
+        private TreeNode SelectedBelowRoot
+        {
+            get { return bj.SelectedNode == null || bj.SelectedNode.Tag == root ? null : bj.SelectedNode; }
+        }
+
+        private void EditButtonClick(object sender, EventArgs e)
+        {
+            // The root has nothing to edit; kinds without a dialog show none.
+            if (SelectedBelowRoot == null)
+            {
+                return;
+            }
+            bool shift;
+            ShowNodeDialog((TreeNode2)SelectedBelowRoot.Tag, out shift);
+            RefreshView();
+        }
+
+        private void DeleteButtonClick(object sender, EventArgs e)
+        {
+            TreeNode selected = SelectedBelowRoot;
+            if (selected == null)
+            {
+                return;
+            }
+            TreeNode2 node = (TreeNode2)selected.Tag;
+            node.Parent.Children.Remove(node);
+            selected.Remove();
+            RefreshView();
+        }
+
+        private void SaveMenuItemClick(object sender, EventArgs e)
+        {
+            if (settings.FilePath.Length == 0)
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog())
+                {
+                    if (dialog.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    settings.FilePath = dialog.FileName;
+                }
+            }
+            StringBuilder script = new StringBuilder();
+            WriteNode(script, root, 0);
+            File.WriteAllText(settings.FilePath, script.ToString());
+            settings.AddRecentFile(settings.FilePath);
+        }
+
+        private static void WriteNode(StringBuilder script, TreeNode2 node, int depth)
+        {
+            string indent = new string('\t', depth);
+            script.AppendLine(indent + node.Title);
+            foreach (TreeNode2 child in node.Children)
+            {
+                WriteNode(script, child, depth + 1);
+            }
+            if (node.Terminator != null)
+            {
+                script.AppendLine(indent + node.Terminator);
+            }
+        }
+
+        private void ContentTreeAfterSelect(object sender, TreeViewEventArgs e)
+        {
+            RefreshView();
+        }
+
+        /// <summary>
+        /// Puts the node after the selected one, under the same parent, or as the selected node's
+        /// last child when inside is set and that node's IsHidden is true. With nothing or the
+        /// root selected it becomes the root's last child.
+        /// </summary>
+        internal void AddNode(TreeNode2 node, bool inside)
+        {
+            TreeNode selected = SelectedBelowRoot;
+            TreeNode parentItem;
+            int index;
+            if (selected == null)
+            {
+                parentItem = bj.Nodes[0];
+                index = parentItem.Nodes.Count;
+            }
+            else if (inside && ((TreeNode2)selected.Tag).IsHidden)
+            {
+                parentItem = selected;
+                index = parentItem.Nodes.Count;
+            }
+            else
+            {
+                parentItem = selected.Parent;
+                index = selected.Index + 1;
+            }
+            node.Parent = (TreeNode2)parentItem.Tag;
+            node.Parent.Children.Insert(index, node);
+            TreeNode item = new TreeNode(node.ToString()) { Tag = node };
+            parentItem.Nodes.Insert(index, item);
+            parentItem.Expand();
+            bj.SelectedNode = item;
+            RefreshView();
+        }
+
+        /// <summary>
+        /// A node's texts depend on its neighbours, so every item's text is set again, then the
+        /// labels show the selected node's problem and line.
+        /// </summary>
+        private void RefreshView()
+        {
+            RefreshTexts(bj.Nodes);
+            TreeNode2 node = bj.SelectedNode == null ? null : (TreeNode2)bj.SelectedNode.Tag;
+            cf.Text = node == null ? string.Empty : node.Name ?? string.Empty;
+            dl.Text = node == null ? string.Empty : node.Title;
+        }
+
+        private static void RefreshTexts(TreeNodeCollection items)
+        {
+            foreach (TreeNode item in items)
+            {
+                item.Text = item.Tag.ToString();
+                RefreshTexts(item.Nodes);
+            }
+        }
+
+        internal static TreeNode2 CreateNode(TokenKind kind)
+        {
+            Dictionary<string, string> attributes = new Dictionary<string, string>();
+            switch (kind)
+            {
+                case TokenKind.Equal: return new BoolFragment(attributes, null);
+                case TokenKind.Assign: return new SeparatorFragment(attributes, null);
+                case TokenKind.Key: return new Navigation(attributes, null);
+                case TokenKind.Range: return new ExclusionFragment(attributes, null);
+                case TokenKind.Join: return new ParamsFragment(attributes, null);
+                case TokenKind.Enter: return new IndexedFragment(attributes, null);
+                case TokenKind.Terminal: return new SuffixFragment(attributes, null);
+                case TokenKind.Dot: return new BracketFragment(attributes, null);
+                case TokenKind.Query: return new KeyFragment(attributes, null);
+                case TokenKind.Tag: return new EmptyFragment(attributes, null);
+                case TokenKind.Value: return new GuardFragment(attributes, null);
+                case TokenKind.List: return new ListFragment(attributes, null);
+                case TokenKind.ValueList: return new ValueListFragment(attributes, null);
+                case TokenKind.Array: return new ArrayFragment(attributes, null);
+                case TokenKind.Return: return new ReturnFragment(attributes, null);
+                case TokenKind.Namespace: return new NamespaceFragment(attributes, null);
+                case TokenKind.Tail: return new TailFragment(attributes, null);
+                case TokenKind.Conversion: return new ToStringFragment(attributes, null);
+            }
+            return new ValueFragment(attributes, null);
+        }
+
+        /// <summary>
+        /// Opens the node's dialog, titled with its kind and filled from its attributes; only on OK
+        /// are the fields written back, and shift tells whether Shift was held on OK. Kinds without
+        /// a dialog give DialogResult.None, and shift is whether Shift is held now.
+        /// </summary>
+        private DialogResult ShowNodeDialog(TreeNode2 node, out bool shift)
+        {
+            string title = node.Source.ToString();
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            DialogResult result = DialogResult.None;
+            shift = (ModifierKeys & Keys.Shift) != 0;
+            switch (node.Source)
+            {
+                case TokenKind.Equal:
+                    using (InputDialog6 dialog = new InputDialog6(title, settings.ShowTips))
+                    {
+                        dialog.SetInputText(node.GetAttribute(StringTable.aad()));
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.aad()] = dialog.GetInputText();
+                        shift = dialog.GetShiftPressed();
+                    }
+                    break;
+                case TokenKind.Assign:
+                    using (InputPrompt dialog = new InputPrompt(title, settings.ShowTips))
+                    {
+                        dialog.InputText = node.GetAttribute(StringTable.aad());
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.aad()] = dialog.InputText;
+                        shift = dialog.IsShiftPressed;
+                    }
+                    break;
+                case TokenKind.Key:
+                case TokenKind.Range:
+                case TokenKind.Terminal:
+                case TokenKind.Query:
+                case TokenKind.ValueList:
+                case TokenKind.Tail:
+                    string key = node.Source == TokenKind.Query || node.Source == TokenKind.ValueList ? StringTable.zq() : StringTable.zx();
+                    using (InputDialog9 dialog = new InputDialog9(title, settings.ShowTips))
+                    {
+                        dialog.InputText = node.GetAttribute(key);
+                        result = dialog.ShowDialog(this);
+                        fields[key] = dialog.InputText;
+                        shift = dialog.IsShiftHeld;
+                    }
+                    break;
+                case TokenKind.Join:
+                    using (InputDialog4 dialog = new InputDialog4(title, settings.ShowTips))
+                    {
+                        dialog.LookupText = node.GetAttribute(StringTable.zq());
+                        dialog.ValueText = node.GetAttribute(StringTable.aac());
+                        dialog.NameText = node.GetAttribute(StringTable.aad());
+                        dialog.CodeText = node.GetAttribute(StringTable.aae());
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.zq()] = dialog.LookupText;
+                        fields[StringTable.aac()] = dialog.ValueText;
+                        fields[StringTable.aad()] = dialog.NameText;
+                        fields[StringTable.aae()] = dialog.CodeText;
+                        shift = dialog.ShiftPressed;
+                    }
+                    break;
+                case TokenKind.Enter:
+                case TokenKind.Dot:
+                case TokenKind.Namespace:
+                case TokenKind.Property:
+                    string notes = node.Source == TokenKind.Enter || node.Source == TokenKind.Dot ? StringTable.mn() : StringTable.zx();
+                    using (InputDialog dialog = new InputDialog(title, settings.ShowTips))
+                    {
+                        dialog.InputText(node.GetAttribute(StringTable.zq()));
+                        dialog.NotesText(node.GetAttribute(notes));
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.zq()] = dialog.InputText();
+                        fields[notes] = dialog.NotesText();
+                        shift = dialog.ShiftHeld();
+                    }
+                    break;
+                case TokenKind.List:
+                    using (InputDialog10 dialog = new InputDialog10(title, settings.ShowTips))
+                    {
+                        dialog.InputText = node.GetAttribute(StringTable.zq());
+                        dialog.DetailsText = node.GetAttribute(StringTable.zt());
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.zq()] = dialog.InputText;
+                        fields[StringTable.zt()] = dialog.DetailsText;
+                        shift = dialog.ShiftHeld();
+                    }
+                    break;
+                case TokenKind.Array:
+                    using (InputDialog8 dialog = new InputDialog8(title, settings.ShowTips))
+                    {
+                        dialog.InputText(node.GetAttribute(StringTable.zq()));
+                        dialog.ValueText(node.GetAttribute(StringTable.aaa()));
+                        result = dialog.ShowDialog(this);
+                        fields[StringTable.zq()] = dialog.InputText();
+                        fields[StringTable.aaa()] = dialog.ValueText();
+                        shift = dialog.ShiftHeld();
+                    }
+                    break;
+            }
+            if (result == DialogResult.OK)
+            {
+                foreach (KeyValuePair<string, string> field in fields)
+                {
+                    node.Attributes[field.Key] = field.Value;
+                }
+            }
+            return result;
         }
 
         internal partial class DesignerAccessors

@@ -13,9 +13,41 @@ namespace InputDialogs.Tests
             File.Delete(AppSettings.GetDataFolderPath());
         }
 
+        private readonly string script = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        private static MainForm Start(params string[] args)
+        {
+            MainForm form = new MainForm(args);
+            form.Show();
+            return form;
+        }
+
         private static TreeView Tree(MainForm form)
         {
             return MainForm.DesignerAccessors.GetContentTreeForControls(form);
+        }
+
+        private static TreeNode Root(MainForm form)
+        {
+            return Tree(form).Nodes[0];
+        }
+
+        private static void Click(MainForm form, string caption)
+        {
+            form.Controls.OfType<Button>().Single(b => b.Text == caption).PerformClick();
+        }
+
+        private static TreeNode2 Node(TokenKind kind, params string[] keysAndValues)
+        {
+            TreeNode2 node = MainForm.CreateNode(kind);
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+                node.Attributes[keysAndValues[i]] = keysAndValues[i + 1];
+            return node;
+        }
+
+        private static string[] Texts(TreeNode item)
+        {
+            return item.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
         }
 
         [Fact]
@@ -30,9 +62,8 @@ namespace InputDialogs.Tests
         {
             File.WriteAllText(AppSettings.GetDataFolderPath(), "<settings><appname>Editor</appname><fsize>14</fsize>"
                 + "<forecolor>-16776961</forecolor><backcolor>-1</backcolor><doc_wrap>False</doc_wrap></settings>");
-            using (MainForm form = new MainForm(new[] { "out.txt", "Demo" }))
+            using (MainForm form = Start(script, "Demo"))
             {
-                form.Show();
                 Assert.Equal("Editor - Demo", form.Text);
                 Assert.Equal(16, form.Icon.Width);
                 Assert.IsType<Icon>(new HashedComponentResourceManager(typeof(MainForm)).GetObject("$this.Icon"));
@@ -50,13 +81,125 @@ namespace InputDialogs.Tests
                 form.Close();
             }
             File.WriteAllText(AppSettings.GetDataFolderPath(), File.ReadAllText(AppSettings.GetDataFolderPath()).Replace("Editor", "Renamed"));
-            using (MainForm form = new MainForm(new string[0]))
+            using (MainForm form = Start())
             {
-                form.Show();
                 Assert.Equal("Renamed", form.Text);
                 Assert.Equal(14f, Tree(form).Font.Size);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void EveryKindButtonMakesANodeOfItsKind()
+        {
+            using (MainForm form = Start())
+            {
+                Button[] kindButtons = form.Controls.OfType<Button>().Where(b => b.Tag != null).ToArray();
+                Assert.Equal(19, kindButtons.Length);
+                foreach (Button button in kindButtons)
+                {
+                    Assert.Equal(button.Tag.ToString(), button.Text);
+                    Assert.Equal((TokenKind)button.Tag, MainForm.CreateNode((TokenKind)button.Tag).Source);
+                }
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AddingGoesAfterTheSelectedNodeOrInsideItAndShowsItsProblemAndLine()
+        {
+            using (MainForm form = Start())
+            {
+                Click(form, "Tag");
+                Click(form, "Value");
+                Assert.Equal("aei", MainForm.DesignerAccessors.GetSecondLabelForText(form).Text);
+                Click(form, "Conversion");
+                Assert.Equal(new[] { "pq", "ns", "mr" }, Texts(Root(form)));
+
+                Tree(form).SelectedNode = Root(form).Nodes[0];
+                form.AddNode(Node(TokenKind.Return), true);
+                Assert.Equal(new[] { "aem" }, Texts(Root(form).Nodes[0]));
+                Assert.Equal("ael", MainForm.DesignerAccessors.GetFirstLabelForText(form).Text);
+                Assert.Equal("aek", MainForm.DesignerAccessors.GetSecondLabelForText(form).Text);
+
+                Tree(form).SelectedNode = Root(form).Nodes[2];
+                form.AddNode(Node(TokenKind.Equal), true);
+                Tree(form).SelectedNode = Root(form);
+                form.AddNode(Node(TokenKind.Tag), true);
+                Assert.Equal(new[] { "pq", "ns", "mr", "tvrx", "pq" }, Texts(Root(form)));
+                Assert.Equal(Root(form).Nodes.Cast<TreeNode>().Select(n => n.Tag), ((TreeNode2)Root(form).Tag).Children);
+                Assert.Same(Root(form).Nodes[4], Tree(form).SelectedNode);
+
+                Tree(form).SelectedNode = Root(form).Nodes[3];
+                Assert.Equal("afz", MainForm.DesignerAccessors.GetFirstLabelForText(form).Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheNodeWithItsChildrenAndEditAndDeleteLeaveTheRootAlone()
+        {
+            using (MainForm form = Start())
+            {
+                Click(form, "Tag");
+                form.AddNode(Node(TokenKind.Return), true);
+                Tree(form).SelectedNode = Root(form);
+                Click(form, "Value");
+                TreeNode2 root = (TreeNode2)Root(form).Tag;
+
+                Tree(form).SelectedNode = Root(form);
+                Click(form, "Delete");
+                Click(form, "Edit");
+                Assert.Equal(2, root.Children.Count);
+                Assert.Equal("aeq", Root(form).Text);
+
+                Tree(form).SelectedNode = Root(form).Nodes[0];
+                Click(form, "Edit");
+                Click(form, "Delete");
+                GuardFragment guard = Assert.IsType<GuardFragment>(Assert.Single(root.Children));
+                Assert.Same(guard, Assert.Single(Root(form).Nodes.Cast<TreeNode>()).Tag);
+                Tree(form).SelectedNode = Root(form).Nodes[0];
+                Assert.Equal("aej", MainForm.DesignerAccessors.GetFirstLabelForText(form).Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheScriptAndPutsItFirstInTheRecentFiles()
+        {
+            using (MainForm form = Start(script, "Demo"))
+            {
+                form.AddNode(Node(TokenKind.Equal, "aad", "x"), false);
+                form.AddNode(Node(TokenKind.Property, "zq", "n", "zx", "v"), true);
+                Tree(form).SelectedNode = Root(form).Nodes[0];
+                form.AddNode(Node(TokenKind.Assign, "aad", "a"), false);
+                MainForm.DesignerAccessors.GetMainMenuItemForClick(form).PerformClick();
+                Assert.Equal(new[] { "aepDemo", "\ttvxrxafa", "\t\taeunafmvaeg", "\taeh", "\ttmarxafa", "\taeh", "aeoDemo" }, File.ReadAllLines(script));
+
+                AppSettings settings = new AppSettings();
+                settings.Load2(new PrimaryValueOption(new string[0]));
+                Assert.Equal(script, settings.RecentFiles[0]);
+            }
+        }
+
+        [Fact]
+        public void ClosingSavesTheScriptWhenAutoSaveIsOnAndAFileIsSet()
+        {
+            using (MainForm form = Start(script, "Demo"))
+            {
+                Click(form, "Tag");
+                form.Close();
+            }
+            Assert.Equal(new[] { "aepDemo", "\taen", "\taeh", "aeoDemo" }, File.ReadAllLines(script));
+
+            File.Delete(script);
+            File.WriteAllText(AppSettings.GetDataFolderPath(), "<settings><doc_num>False</doc_num></settings>");
+            using (MainForm form = Start(script, "Demo"))
+            {
+                Click(form, "Tag");
+                form.Close();
+            }
+            Assert.False(File.Exists(script));
         }
     }
 }
