@@ -71,12 +71,13 @@ namespace InputDialogs
         private void EditButtonClick(object sender, EventArgs e)
         {
             // The root has nothing to edit; kinds without a dialog show none.
-            if (SelectedBelowRoot == null)
+            TreeNode selected = SelectedBelowRoot;
+            if (selected == null)
             {
                 return;
             }
             bool shift;
-            ShowNodeDialog((TreeNode2)SelectedBelowRoot.Tag, out shift);
+            ShowNodeDialog((TreeNode2)selected.Tag, out shift);
             RefreshView();
         }
 

@@ -40,8 +40,7 @@ namespace InputDialogs.Tests
         private static TreeNode2 Node(TokenKind kind, params string[] keysAndValues)
         {
             TreeNode2 node = MainForm.CreateNode(kind);
-            for (int i = 0; i < keysAndValues.Length; i += 2)
-                node.Attributes[keysAndValues[i]] = keysAndValues[i + 1];
+            node.Attributes = TestNodes.A(keysAndValues);
             return node;
         }
 
