@@ -135,6 +135,47 @@ namespace InputDialogs.Tests
             }
         }
 
+        /// <summary>
+        /// Clicks the kind's button and, once its dialog is open, confirms it with Shift held on OK.
+        /// </summary>
+        private static void ClickWithShiftOnOk(MainForm form, string caption)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form);
+                if (dialog == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                ShiftKey.Set(dialog, true);
+                dialog.AcceptButton.PerformClick();
+            };
+            timer.Start();
+            Click(form, caption);
+            timer.Dispose();
+            ShiftKey.Set(form, false);
+        }
+
+        [Fact]
+        public void ShiftHeldOnEveryDialogsOkAddsTheNodeInsideTheSelectedOne()
+        {
+            using (MainForm form = Start())
+            {
+                form.AddNode(Node(TokenKind.Equal), false);
+                TreeNode equal = Root(form).Nodes[0];
+                foreach (string caption in new[] { "Equal", "Assign", "Key", "Join", "Property", "List", "Array" })
+                {
+                    Tree(form).SelectedNode = equal;
+                    ClickWithShiftOnOk(form, caption);
+                    Assert.Equal(caption, ((TreeNode2)equal.LastNode.Tag).Source.ToString());
+                }
+                Assert.Equal(7, equal.Nodes.Count);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void DeleteRemovesTheNodeWithItsChildrenAndEditAndDeleteLeaveTheRootAlone()
         {
