@@ -107,7 +107,7 @@ namespace InputDialogs {
         public static string GetDataFolder() {
             // The folder is created on every call. CreateDirectory does nothing if it already
             // exists.
-            string dr = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), (string)StringTable.zj(), "Rallerel", "JSXEdit");
+            string dr = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), StringTable.zj(), "Rallerel", "JSXEdit");
             Directory.CreateDirectory(dr);
             return dr;
         }

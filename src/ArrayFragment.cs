@@ -17,7 +17,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.uh() + GetAttribute((string)StringTable.zq()) + (string)StringTable.afk() + GetAttribute((string)StringTable.aaa()) + (string)StringTable.rx();
+            return StringTable.uh() + GetAttribute(StringTable.zq()) + StringTable.afk() + GetAttribute(StringTable.aaa()) + StringTable.rx();
         }
 
         public override string Name
@@ -27,11 +27,11 @@ namespace InputDialogs
                 if (Parent == null)
                     return null;
 
-                if (GetAttribute((string)StringTable.zq()).Length == 0)
-                    return (string)StringTable.afi();
+                if (GetAttribute(StringTable.zq()).Length == 0)
+                    return StringTable.afi();
                 else
-                    if (GetAttribute((string)StringTable.aaa()).Length == 0)
-                        return (string)StringTable.afj();
+                    if (GetAttribute(StringTable.aaa()).Length == 0)
+                        return StringTable.afj();
 
                 return null;
             }
@@ -41,13 +41,13 @@ namespace InputDialogs
         {
             get
             {
-                return ToString() + (string)StringTable.afa();
+                return ToString() + StringTable.afa();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.tv() + GetAttribute((string)StringTable.aad()) + (string)StringTable.rx();
+            return StringTable.tv() + GetAttribute(StringTable.aad()) + StringTable.rx();
         }
 
         public override string Name
@@ -25,10 +25,10 @@ namespace InputDialogs
             {
                 if (Parent == null)
                     return null;
-                if (GetAttribute((string)StringTable.aad()).Length == 0)
-                    return (string)StringTable.afz();
+                if (GetAttribute(StringTable.aad()).Length == 0)
+                    return StringTable.afz();
                 if (Parent.Source == TokenKind.ValueList)
-                    return (string)StringTable.aga();
+                    return StringTable.aga();
                 return null;
             }
         }
@@ -37,13 +37,13 @@ namespace InputDialogs
         {
             get
             {
-                return ToString() + (string)StringTable.afa();
+                return ToString() + StringTable.afa();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

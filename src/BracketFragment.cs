@@ -13,20 +13,20 @@ namespace InputDialogs
         {
             get
             {
-                return GetAttribute((string)StringTable.zq()) + (string)StringTable.rk() + GetAttribute((string)StringTable.mn()) + (string)StringTable.rx();
+                return GetAttribute(StringTable.zq()) + StringTable.rk() + GetAttribute(StringTable.mn()) + StringTable.rx();
             }
         }
 
         public override string ToString()
         {
-            return (string)StringTable.aex() + Bracketed;
+            return StringTable.aex() + Bracketed;
         }
 
         public override string Title
         {
             get
             {
-                return Bracketed + (string)StringTable.aeg();
+                return Bracketed + StringTable.aeg();
             }
         }
     }

@@ -16,17 +16,17 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.pq();
+            return StringTable.pq();
         }
 
         public override string Title
         {
-            get { return (string)StringTable.aen(); }
+            get { return StringTable.aen(); }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

@@ -17,10 +17,10 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string key = GetAttribute((string)StringTable.zx());
+            string key = GetAttribute(StringTable.zx());
             if (string.IsNullOrEmpty(key))
-                return (string)StringTable.nd();
-            return (string)StringTable.afr() + key;
+                return StringTable.nd();
+            return StringTable.afr() + key;
         }
 
         public override string Name
@@ -31,7 +31,7 @@ namespace InputDialogs
                     return null;
 
                 if (Parent.Source != TokenKind.Key)
-                    return (string)StringTable.afq();
+                    return StringTable.afq();
 
                 return null;
             }
@@ -41,16 +41,16 @@ namespace InputDialogs
         {
             get
             {
-                if (ToString() == (string)StringTable.nd())
-                    return (string)StringTable.afo();
+                if (ToString() == StringTable.nd())
+                    return StringTable.afo();
                 else
-                    return ToString() + (string)StringTable.afp();
+                    return ToString() + StringTable.afp();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.afn(); }
+            get { return StringTable.afn(); }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.ns();
+            return StringTable.ns();
         }
 
         public override string Name
@@ -28,7 +28,7 @@ namespace InputDialogs
                     return null;
 
                 if (Index == 0 || PreviousSibling.Source != TokenKind.Tag && PreviousSibling.Source != TokenKind.Return)
-                    return (string)StringTable.aej();
+                    return StringTable.aej();
 
                 return null;
             }
@@ -36,12 +36,12 @@ namespace InputDialogs
 
         public override string Title
         {
-            get { return (string)StringTable.aei(); }
+            get { return StringTable.aei(); }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

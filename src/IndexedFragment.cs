@@ -14,24 +14,24 @@ namespace InputDialogs
         {
             get
             {
-                string name = GetAttribute((string)StringTable.zq());
-                string index = (string)StringTable.afd() + GetAttribute((string)StringTable.mn()) + (string)StringTable.rx();
+                string name = GetAttribute(StringTable.zq());
+                string index = StringTable.afd() + GetAttribute(StringTable.mn()) + StringTable.rx();
 
                 if (Validation.mf(name) || name.IndexOf(' ') >= 0)
                 {
                     if (Parent != null)
                     {
                         if (Parent.Source == TokenKind.List)
-                            return (string)StringTable.afe() + name + (string)StringTable.aff() + index;
+                            return StringTable.afe() + name + StringTable.aff() + index;
                         if (Parent.Source == TokenKind.ValueList)
-                            return (string)StringTable.zg() + name + (string)StringTable.zg() + index;
+                            return StringTable.zg() + name + StringTable.zg() + index;
                     }
                 }
                 else
                     if (Parent != null && Parent.Source == TokenKind.List)
-                        return (string)StringTable.afg() + name + index;
+                        return StringTable.afg() + name + index;
 
-                return (string)StringTable.aeu() + name + index;
+                return StringTable.aeu() + name + index;
             }
         }
 
@@ -42,7 +42,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.afc() + GetAttribute((string)StringTable.zq()) + (string)StringTable.rk() + GetAttribute((string)StringTable.mn()) + (string)StringTable.rx();
+            return StringTable.afc() + GetAttribute(StringTable.zq()) + StringTable.rk() + GetAttribute(StringTable.mn()) + StringTable.rx();
         }
 
         public override string Name
@@ -51,8 +51,8 @@ namespace InputDialogs
             {
                 if (Parent == null)
                     return null;
-                if (GetAttribute((string)StringTable.zq()).Length == 0)
-                    return (string)StringTable.afb();
+                if (GetAttribute(StringTable.zq()).Length == 0)
+                    return StringTable.afb();
                 return null;
             }
         }
@@ -61,7 +61,7 @@ namespace InputDialogs
         {
             get
             {
-                return IndexedValue + (string)StringTable.afa();
+                return IndexedValue + StringTable.afa();
             }
         }
 
@@ -69,7 +69,7 @@ namespace InputDialogs
         {
             get
             {
-                return (string)StringTable.aeh() + (Parent != null && Parent.Source == TokenKind.ValueList && Index < Parent.Children.Count - 1 ? (string)StringTable.aez() : string.Empty);
+                return StringTable.aeh() + (Parent != null && Parent.Source == TokenKind.ValueList && Index < Parent.Children.Count - 1 ? StringTable.aez() : string.Empty);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace InputDialogs
 			// textBoxField
 			// 
 			this.textBoxField.Location = new System.Drawing.Point(15, 29);
-			this.textBoxField.Name = (string)StringTable.rw();
+			this.textBoxField.Name = StringTable.rw();
 			this.textBoxField.Size = new System.Drawing.Size(830, 22);
 			this.textBoxField.TabIndex = 1;
 			// 
@@ -36,10 +36,10 @@ namespace InputDialogs
 			// 
 			this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buttonOk.Location = new System.Drawing.Point(850, 12);
-			this.buttonOk.Name = (string)StringTable.rq();
+			this.buttonOk.Name = StringTable.rq();
 			this.buttonOk.Size = new System.Drawing.Size(75, 43);
 			this.buttonOk.TabIndex = 2;
-			this.buttonOk.Text = (string)StringTable.rr();
+			this.buttonOk.Text = StringTable.rr();
 			this.buttonOk.UseVisualStyleBackColor = true;
 			this.buttonOk.Click += new System.EventHandler(this.ButtonMultiClick);
 			// 
@@ -47,20 +47,20 @@ namespace InputDialogs
 			// 
 			this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.buttonCancel.Location = new System.Drawing.Point(931, 12);
-			this.buttonCancel.Name = (string)StringTable.ro();
+			this.buttonCancel.Name = StringTable.ro();
 			this.buttonCancel.Size = new System.Drawing.Size(75, 43);
 			this.buttonCancel.TabIndex = 3;
-			this.buttonCancel.Text = (string)StringTable.rp();
+			this.buttonCancel.Text = StringTable.rp();
 			this.buttonCancel.UseVisualStyleBackColor = true;
 			// 
 			// labelCheckbox
 			// 
 			this.labelCheckbox.AutoSize = true;
 			this.labelCheckbox.Location = new System.Drawing.Point(12, 9);
-			this.labelCheckbox.Name = (string)StringTable.rm();
+			this.labelCheckbox.Name = StringTable.rm();
 			this.labelCheckbox.Size = new System.Drawing.Size(555, 17);
 			this.labelCheckbox.TabIndex = 4;
-			this.labelCheckbox.Text = (string)StringTable.sy();
+			this.labelCheckbox.Text = StringTable.sy();
 			// 
 			// InputDialog9
 			// 
@@ -76,11 +76,11 @@ namespace InputDialogs
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = (string)StringTable.tp();
+			this.Name = StringTable.tp();
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.Text = (string)StringTable.rz();
+			this.Text = StringTable.rz();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}//InitializeComponent

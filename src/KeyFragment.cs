@@ -16,14 +16,14 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.aeq() + GetAttribute((string)StringTable.zq());
+            return StringTable.aeq() + GetAttribute(StringTable.zq());
         }
 
         public override string Title
         {
             get
             {
-                return (string)StringTable.aep() + GetAttribute((string)StringTable.zq());
+                return StringTable.aep() + GetAttribute(StringTable.zq());
             }
         }
 
@@ -31,7 +31,7 @@ namespace InputDialogs
         {
             get
             {
-                return (string)StringTable.aeo() + GetAttribute((string)StringTable.zq());
+                return StringTable.aeo() + GetAttribute(StringTable.zq());
             }
         }
     }

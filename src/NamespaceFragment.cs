@@ -13,13 +13,13 @@ namespace InputDialogs
         {
             get
             {
-                return GetAttribute((string)StringTable.zq()) + (string)StringTable.afm() + GetAttribute((string)StringTable.zx());
+                return GetAttribute(StringTable.zq()) + StringTable.afm() + GetAttribute(StringTable.zx());
             }
         }
 
         public override string ToString()
         {
-            return (string)StringTable.age() + Key;
+            return StringTable.age() + Key;
         }
 
         public override string Name
@@ -28,12 +28,12 @@ namespace InputDialogs
             {
                 if (Parent == null)
                     return null;
-                if (GetAttribute((string)StringTable.zq()).Length == 0)
-                    return (string)StringTable.agb();
-                if (GetAttribute((string)StringTable.zx()).Length == 0)
-                    return (string)StringTable.agc();
+                if (GetAttribute(StringTable.zq()).Length == 0)
+                    return StringTable.agb();
+                if (GetAttribute(StringTable.zx()).Length == 0)
+                    return StringTable.agc();
                 if (Parent.Source == TokenKind.ValueList)
-                    return (string)StringTable.agd();
+                    return StringTable.agd();
                 return null;
             }
         }
@@ -42,7 +42,7 @@ namespace InputDialogs
         {
             get
             {
-                return Key + (string)StringTable.aeg();
+                return Key + StringTable.aeg();
             }
         }
     }

@@ -16,7 +16,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.uk() + GetAttribute((string)StringTable.zx()) + (string)StringTable.rx();
+            return StringTable.uk() + GetAttribute(StringTable.zx()) + StringTable.rx();
         }
 
         public override string Name
@@ -27,10 +27,10 @@ namespace InputDialogs
                     return null;
 
                 if (Parent.Source == TokenKind.ValueList)
-                    return (string)StringTable.afs();
+                    return StringTable.afs();
 
-                if (GetAttribute((string)StringTable.zx()).Length == 0)
-                    return (string)StringTable.aft();
+                if (GetAttribute(StringTable.zx()).Length == 0)
+                    return StringTable.aft();
 
                 return null;
             }
@@ -40,13 +40,13 @@ namespace InputDialogs
         {
             get
             {
-                return ToString() + (string)StringTable.afa();
+                return ToString() + StringTable.afa();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

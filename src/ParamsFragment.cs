@@ -17,10 +17,10 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string name = GetAttribute((string)StringTable.zq());
+            string name = GetAttribute(StringTable.zq());
 
-            string[] parts = new string[] { (string)StringTable.afl(), name == string.Empty ? string.Empty : (string)StringTable.aeu() + name
-                + (string)StringTable.afm() + GetAttribute((string)StringTable.aac()), (string)StringTable.ri(), GetAttribute((string)StringTable.aad()), (string)StringTable.ri(), GetAttribute((string)StringTable.aae()), (string)StringTable.rx() };
+            string[] parts = new string[] { StringTable.afl(), name == string.Empty ? string.Empty : StringTable.aeu() + name
+                + StringTable.afm() + GetAttribute(StringTable.aac()), StringTable.ri(), GetAttribute(StringTable.aad()), StringTable.ri(), GetAttribute(StringTable.aae()), StringTable.rx() };
 
             return string.Concat(parts);
         }
@@ -29,13 +29,13 @@ namespace InputDialogs
         {
             get
             {
-                return ToString() + (string)StringTable.afa();
+                return ToString() + StringTable.afa();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

@@ -29,24 +29,24 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string arguments = GetAttribute((string)StringTable.zt());
-            return (string)StringTable.aet() + GetAttribute((string)StringTable.zq()) + (string.IsNullOrEmpty(arguments) ? string.Empty : (string)StringTable.rk() + arguments + (string)StringTable.rx());
+            string arguments = GetAttribute(StringTable.zt());
+            return StringTable.aet() + GetAttribute(StringTable.zq()) + (string.IsNullOrEmpty(arguments) ? string.Empty : StringTable.rk() + arguments + StringTable.rx());
         }
 
         public override string Title
         {
             get
             {
-                string arguments = GetAttribute((string)StringTable.zt());
-                string[] parts = new string[] { (string)StringTable.aer(), GetAttribute((string)StringTable.zq()), (string)StringTable.rk(),
-                    string.IsNullOrEmpty(arguments) ? string.Empty : arguments, (string)StringTable.aes() };
+                string arguments = GetAttribute(StringTable.zt());
+                string[] parts = new string[] { StringTable.aer(), GetAttribute(StringTable.zq()), StringTable.rk(),
+                    string.IsNullOrEmpty(arguments) ? string.Empty : arguments, StringTable.aes() };
                 return string.Concat(parts);
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

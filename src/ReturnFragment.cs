@@ -17,7 +17,7 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.aem();
+            return StringTable.aem();
         }
 
         public override string Name
@@ -28,7 +28,7 @@ namespace InputDialogs
                     return null;
 
                 if (Index == 0 || PreviousSibling.Source != TokenKind.Tag)
-                    return (string)StringTable.ael();
+                    return StringTable.ael();
 
                 return null;
             }
@@ -36,12 +36,12 @@ namespace InputDialogs
 
         public override string Title
         {
-            get { return (string)StringTable.aek(); }
+            get { return StringTable.aek(); }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

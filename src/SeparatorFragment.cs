@@ -17,10 +17,10 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string value = GetAttribute((string)StringTable.aad());
+            string value = GetAttribute(StringTable.aad());
             if (string.IsNullOrEmpty(value))
-                return (string)StringTable.nh();
-            return (string)StringTable.tm() + value + (string)StringTable.rx();
+                return StringTable.nh();
+            return StringTable.tm() + value + StringTable.rx();
         }
 
         public override string Name
@@ -31,26 +31,26 @@ namespace InputDialogs
                     return null;
 
                 if (Parent.Source == TokenKind.ValueList)
-                    return (string)StringTable.afu();
+                    return StringTable.afu();
 
                 if (Index == 0)
-                    return (string)StringTable.afv();
+                    return StringTable.afv();
 
                 TreeNode2 previous = Parent.Children[Index - 1];
 
                 if (previous.Source != TokenKind.Equal && previous.Source != TokenKind.Assign)
-                    return (string)StringTable.afw();
+                    return StringTable.afw();
 
                 TreeNode2 next = Index < Parent.Children.Count - 1 ? Parent.Children[Index + 1] : null;
 
-                if (GetAttribute((string)StringTable.aad()).Length == 0)
+                if (GetAttribute(StringTable.aad()).Length == 0)
                 {
-                    if (next != null && next.Source == TokenKind.Assign && next.GetAttribute((string)StringTable.aad()).Length > 0)
-                        return (string)StringTable.afx();
+                    if (next != null && next.Source == TokenKind.Assign && next.GetAttribute(StringTable.aad()).Length > 0)
+                        return StringTable.afx();
                 }
                 else
-                    if (previous.Source == TokenKind.Assign && previous.GetAttribute((string)StringTable.aad()).Length == 0)
-                        return (string)StringTable.afy();
+                    if (previous.Source == TokenKind.Assign && previous.GetAttribute(StringTable.aad()).Length == 0)
+                        return StringTable.afy();
 
                 return null;
             }
@@ -60,13 +60,13 @@ namespace InputDialogs
         {
             get
             {
-                return ToString() + (string)StringTable.afa();
+                return ToString() + StringTable.afa();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }

@@ -11,13 +11,13 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string key = GetAttribute((string)StringTable.zx());
-            return (string)StringTable.pd() + (string.IsNullOrEmpty(key) ? string.Empty : (string)StringTable.zh() + key);
+            string key = GetAttribute(StringTable.zx());
+            return StringTable.pd() + (string.IsNullOrEmpty(key) ? string.Empty : StringTable.zh() + key);
         }
 
         public override string Title
         {
-            get { return ToString() + (string)StringTable.aeg(); }
+            get { return ToString() + StringTable.aeg(); }
         }
     }
 }

@@ -16,15 +16,15 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string key = GetAttribute((string)StringTable.zx());
-            return (string)StringTable.pm() + (string.IsNullOrEmpty(key) ? string.Empty : (string)StringTable.zh() + key);
+            string key = GetAttribute(StringTable.zx());
+            return StringTable.pm() + (string.IsNullOrEmpty(key) ? string.Empty : StringTable.zh() + key);
         }
 
         public override string Title
         {
             get
             {
-                return ToString() + (string)StringTable.aeg();
+                return ToString() + StringTable.aeg();
             }
         }
     }

@@ -11,14 +11,14 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.mr();
+            return StringTable.mr();
         }
 
         public override string Title
         {
             get
             {
-                return ToString() + (string)StringTable.aeg();
+                return ToString() + StringTable.aeg();
             }
         }
     }

@@ -14,20 +14,20 @@ namespace InputDialogs
         {
             get
             {
-                string name = GetAttribute((string)StringTable.zq());
+                string name = GetAttribute(StringTable.zq());
                 if (Validation.mf(name) || name.IndexOf(' ') >= 0)
                 {
                     if (Parent != null)
                     {
                         if (Parent.Source == TokenKind.List)
-                            return (string)StringTable.afe() + name + (string)StringTable.aff();
+                            return StringTable.afe() + name + StringTable.aff();
                         if (Parent.Source == TokenKind.ValueList)
-                            return (string)StringTable.zg() + name + (string)StringTable.zg();
+                            return StringTable.zg() + name + StringTable.zg();
                     }
                 }
                 else
                     if (Parent != null && Parent.Source == TokenKind.List)
-                        return (string)StringTable.afg() + name;
+                        return StringTable.afg() + name;
 
                 return name;
             }
@@ -35,8 +35,8 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            string key = GetAttribute((string)StringTable.zx());
-            return (string)StringTable.agh() + Reference + (key.Length > 0 ? (string)StringTable.afm() + key : string.Empty);
+            string key = GetAttribute(StringTable.zx());
+            return StringTable.agh() + Reference + (key.Length > 0 ? StringTable.afm() + key : string.Empty);
         }
 
         public override string Name
@@ -46,11 +46,11 @@ namespace InputDialogs
                 if (Parent == null)
                     return null;
                 if (Reference.Length == 0)
-                    return (string)StringTable.agf();
+                    return StringTable.agf();
                 if (Parent.Source == TokenKind.ValueList || Parent.Source == TokenKind.List)
                 {
-                    if (GetAttribute((string)StringTable.zx()).Length == 0)
-                        return (string)StringTable.agg();
+                    if (GetAttribute(StringTable.zx()).Length == 0)
+                        return StringTable.agg();
                 }
                 return null;
             }
@@ -61,10 +61,10 @@ namespace InputDialogs
             get
             {
                 if (Parent.Source == TokenKind.List)
-                    return Reference + (string)StringTable.afm() + GetAttribute((string)StringTable.zx()) + (string)StringTable.aeg();
+                    return Reference + StringTable.afm() + GetAttribute(StringTable.zx()) + StringTable.aeg();
                 if (Parent.Source == TokenKind.ValueList)
-                    return Reference + (string)StringTable.aas() + GetAttribute((string)StringTable.zx()) + (Index < Parent.Children.Count - 1 ? (string)StringTable.aez() : string.Empty);
-                return (string)StringTable.aeu() + Reference + (string)StringTable.afm() + GetAttribute((string)StringTable.zx()) + (string)StringTable.aeg();
+                    return Reference + StringTable.aas() + GetAttribute(StringTable.zx()) + (Index < Parent.Children.Count - 1 ? StringTable.aez() : string.Empty);
+                return StringTable.aeu() + Reference + StringTable.afm() + GetAttribute(StringTable.zx()) + StringTable.aeg();
             }
         }
     }

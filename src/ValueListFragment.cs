@@ -16,20 +16,20 @@ namespace InputDialogs
 
         public override string ToString()
         {
-            return (string)StringTable.aew() + GetAttribute((string)StringTable.zq());
+            return StringTable.aew() + GetAttribute(StringTable.zq());
         }
 
         public override string Title
         {
             get
             {
-                return (string)StringTable.aeu() + GetAttribute((string)StringTable.zq()) + (string)StringTable.aev();
+                return StringTable.aeu() + GetAttribute(StringTable.zq()) + StringTable.aev();
             }
         }
 
         public override string Terminator
         {
-            get { return (string)StringTable.aeh(); }
+            get { return StringTable.aeh(); }
         }
     }
 }
