@@ -6,7 +6,7 @@ namespace InputDialogs
 
         protected override void Dispose(bool disposing)
         {
-            DesignerAccessors.UpdateMainMenuLayout(this, disposing);
+            DesignerAccessors.DisposeMainForm(this, disposing);
         }
 
         private void DisposeForm(bool disposing)
@@ -16,19 +16,19 @@ namespace InputDialogs
 
         internal partial class DesignerAccessors
         {
-            internal static System.ComponentModel.IContainer dcs(MainForm form)
+            internal static System.ComponentModel.IContainer GetComponentsForNullCheck(MainForm form)
             {
                 return form.components;
             }
-            internal static System.ComponentModel.IContainer dct(MainForm form)
+            internal static System.ComponentModel.IContainer GetComponentsForDispose(MainForm form)
             {
                 return form.components;
             }
-            internal static void eeo(object value)
+            internal static void DisposeComponents(object value)
             {
                 ((System.IDisposable)value).Dispose();
             }
-            internal static void ejk(object target, bool value)
+            internal static void DisposeBaseForm(object target, bool value)
             {
                 ((MainForm)target).DisposeForm(value);
             }
@@ -37,302 +37,302 @@ namespace InputDialogs
         private void InitializeComponent()
         {
             HashedComponentResourceManager resources = new HashedComponentResourceManager(typeof(MainForm));
-            this.bd = new System.Windows.Forms.MenuStrip();
-            this.dr = new System.Windows.Forms.ToolStripMenuItem();
-            this.bj = new System.Windows.Forms.TreeView();
-            this.ca = new System.Windows.Forms.Button();
-            this.cr = new System.Windows.Forms.Button();
-            this.cs = new System.Windows.Forms.Button();
-            this.ct = new System.Windows.Forms.Button();
-            this.dp = new System.Windows.Forms.Button();
-            this.dq = new System.Windows.Forms.Button();
-            this.bz = new System.Windows.Forms.Button();
-            this.bx = new System.Windows.Forms.Button();
-            this.bw = new System.Windows.Forms.Button();
-            this.bv = new System.Windows.Forms.Button();
-            this.bu = new System.Windows.Forms.Button();
-            this.bt = new System.Windows.Forms.Button();
-            this.bs = new System.Windows.Forms.Button();
-            this.br = new System.Windows.Forms.Button();
-            this.bq = new System.Windows.Forms.Button();
-            this.bp = new System.Windows.Forms.Button();
-            this.bo = new System.Windows.Forms.Button();
-            this.bn = new System.Windows.Forms.Button();
-            this.bm = new System.Windows.Forms.Button();
-            this.bl = new System.Windows.Forms.Button();
-            this.bk = new System.Windows.Forms.Button();
-            this.cf = new System.Windows.Forms.Label();
-            this.dl = new System.Windows.Forms.Label();
-            this.bd.SuspendLayout();
+            this.mainMenu = new System.Windows.Forms.MenuStrip();
+            this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contentTree = new System.Windows.Forms.TreeView();
+            this.editButton = new System.Windows.Forms.Button();
+            this.deleteButton = new System.Windows.Forms.Button();
+            this.equalButton = new System.Windows.Forms.Button();
+            this.assignButton = new System.Windows.Forms.Button();
+            this.keyButton = new System.Windows.Forms.Button();
+            this.rangeButton = new System.Windows.Forms.Button();
+            this.joinButton = new System.Windows.Forms.Button();
+            this.enterButton = new System.Windows.Forms.Button();
+            this.terminalButton = new System.Windows.Forms.Button();
+            this.dotButton = new System.Windows.Forms.Button();
+            this.queryButton = new System.Windows.Forms.Button();
+            this.tagButton = new System.Windows.Forms.Button();
+            this.valueButton = new System.Windows.Forms.Button();
+            this.listButton = new System.Windows.Forms.Button();
+            this.valueListButton = new System.Windows.Forms.Button();
+            this.arrayButton = new System.Windows.Forms.Button();
+            this.returnButton = new System.Windows.Forms.Button();
+            this.namespaceButton = new System.Windows.Forms.Button();
+            this.tailButton = new System.Windows.Forms.Button();
+            this.conversionButton = new System.Windows.Forms.Button();
+            this.propertyButton = new System.Windows.Forms.Button();
+            this.problemLabel = new System.Windows.Forms.Label();
+            this.lineLabel = new System.Windows.Forms.Label();
+            this.mainMenu.SuspendLayout();
             this.SuspendLayout();
             // 
-            // bd
+            // mainMenu
             // 
-            this.bd.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dr });
-            this.bd.Location = new System.Drawing.Point(0, 0);
-            this.bd.Name = "bd";
-            this.bd.Size = new System.Drawing.Size(760, 24);
-            this.bd.TabIndex = 0;
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.saveMenuItem });
+            this.mainMenu.Location = new System.Drawing.Point(0, 0);
+            this.mainMenu.Name = "mainMenu";
+            this.mainMenu.Size = new System.Drawing.Size(760, 24);
+            this.mainMenu.TabIndex = 0;
             // 
-            // dr
+            // saveMenuItem
             // 
-            DesignerAccessors.SetMainMenuItemName(DesignerAccessors.GetMainMenuItemForName(this), "dr");
+            DesignerAccessors.SetMainMenuItemName(DesignerAccessors.GetMainMenuItemForName(this), "saveMenuItem");
             DesignerAccessors.SetMainMenuItemSize(DesignerAccessors.GetMainMenuItemForSize(this), new System.Drawing.Size(44, 20));
             DesignerAccessors.SetMainMenuItemText(DesignerAccessors.GetMainMenuItemForText(this), "Save");
             DesignerAccessors.AddMainMenuItemClick(DesignerAccessors.GetMainMenuItemForClick(this), new System.EventHandler(this.SaveMenuItemClick));
             // 
-            // bj
+            // contentTree
             // 
-            this.bj.HideSelection = false;
-            this.bj.Location = new System.Drawing.Point(12, 30);
-            this.bj.Name = "bj";
-            this.bj.Size = new System.Drawing.Size(460, 246);
-            this.bj.TabIndex = 1;
-            this.bj.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.ContentTreeAfterSelect);
+            this.contentTree.HideSelection = false;
+            this.contentTree.Location = new System.Drawing.Point(12, 30);
+            this.contentTree.Name = "contentTree";
+            this.contentTree.Size = new System.Drawing.Size(460, 246);
+            this.contentTree.TabIndex = 1;
+            this.contentTree.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.ContentTreeAfterSelect);
             // 
-            // ca
+            // editButton
             // 
-            this.ca.Location = new System.Drawing.Point(484, 30);
-            this.ca.Name = "ca";
+            this.editButton.Location = new System.Drawing.Point(484, 30);
+            this.editButton.Name = "editButton";
             DesignerAccessors.SetFirstButtonSize(DesignerAccessors.GetFirstButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetFirstButtonTabIndex(DesignerAccessors.GetFirstButtonForTabIndex(this), 2);
             DesignerAccessors.SetFirstButtonText(DesignerAccessors.GetFirstButtonForText(this), "Edit");
             DesignerAccessors.SetFirstButtonVisualStyle(DesignerAccessors.GetFirstButtonForVisualStyle(this), true);
-            DesignerAccessors.AddFirstButtonClick(this.ca, new System.EventHandler(this.EditButtonClick));
+            DesignerAccessors.AddFirstButtonClick(this.editButton, new System.EventHandler(this.EditButtonClick));
             // 
-            // cr
+            // deleteButton
             // 
             DesignerAccessors.SetSecondButtonLocation(DesignerAccessors.GetSecondButtonForLocation(this), new System.Drawing.Point(576, 30));
-            DesignerAccessors.SetSecondButtonName(DesignerAccessors.GetSecondButtonForName(this), "cr");
+            DesignerAccessors.SetSecondButtonName(DesignerAccessors.GetSecondButtonForName(this), "deleteButton");
             DesignerAccessors.SetSecondButtonSize(DesignerAccessors.GetSecondButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetSecondButtonTabIndex(DesignerAccessors.GetSecondButtonForTabIndex(this), 3);
             DesignerAccessors.SetSecondButtonText(DesignerAccessors.GetSecondButtonForText(this), "Delete");
             DesignerAccessors.SetSecondButtonVisualStyle(DesignerAccessors.GetSecondButtonForVisualStyle(this), true);
             DesignerAccessors.AddSecondButtonClick(DesignerAccessors.GetSecondButtonForClick(this), new System.EventHandler(this.DeleteButtonClick));
             // 
-            // cs
+            // equalButton
             // 
             DesignerAccessors.SetThirdButtonLocation(DesignerAccessors.GetThirdButtonForLocation(this), new System.Drawing.Point(668, 30));
-            DesignerAccessors.SetThirdButtonName(DesignerAccessors.GetThirdButtonForName(this), "cs");
+            DesignerAccessors.SetThirdButtonName(DesignerAccessors.GetThirdButtonForName(this), "equalButton");
             DesignerAccessors.SetThirdButtonSize(DesignerAccessors.GetThirdButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetThirdButtonTabIndex(DesignerAccessors.GetThirdButtonForTabIndex(this), 4);
             DesignerAccessors.SetThirdButtonText(DesignerAccessors.GetThirdButtonForText(this), "Equal");
             DesignerAccessors.SetThirdButtonVisualStyle(DesignerAccessors.GetThirdButtonForVisualStyle(this), true);
-            this.cs.Tag = TokenKind.Equal;
+            this.equalButton.Tag = TokenKind.Equal;
             DesignerAccessors.AddThirdButtonClick(DesignerAccessors.GetThirdButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
-            // ct
+            // assignButton
             // 
             DesignerAccessors.SetFourthButtonLocation(DesignerAccessors.GetFourthButtonForLocation(this), new System.Drawing.Point(484, 66));
-            DesignerAccessors.SetFourthButtonName(DesignerAccessors.GetFourthButtonForName(this), "ct");
+            DesignerAccessors.SetFourthButtonName(DesignerAccessors.GetFourthButtonForName(this), "assignButton");
             DesignerAccessors.SetFourthButtonSize(DesignerAccessors.GetFourthButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetFourthButtonTabIndex(DesignerAccessors.GetFourthButtonForTabIndex(this), 5);
             DesignerAccessors.SetFourthButtonText(DesignerAccessors.GetFourthButtonForText(this), "Assign");
             DesignerAccessors.SetFourthButtonVisualStyle(DesignerAccessors.GetFourthButtonForVisualStyle(this), true);
-            this.ct.Tag = TokenKind.Assign;
+            this.assignButton.Tag = TokenKind.Assign;
             DesignerAccessors.AddFourthButtonClick(DesignerAccessors.GetFourthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
-            // dp
+            // keyButton
             // 
             DesignerAccessors.SetFifthButtonLocation(DesignerAccessors.GetFifthButtonForLocation(this), new System.Drawing.Point(576, 66));
-            DesignerAccessors.SetFifthButtonName(DesignerAccessors.GetFifthButtonForName(this), "dp");
+            DesignerAccessors.SetFifthButtonName(DesignerAccessors.GetFifthButtonForName(this), "keyButton");
             DesignerAccessors.SetFifthButtonSize(DesignerAccessors.GetFifthButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetFifthButtonTabIndex(DesignerAccessors.GetFifthButtonForTabIndex(this), 6);
             DesignerAccessors.SetFifthButtonText(DesignerAccessors.GetFifthButtonForText(this), "Key");
             DesignerAccessors.SetFifthButtonVisualStyle(DesignerAccessors.GetFifthButtonForVisualStyle(this), true);
-            this.dp.Tag = TokenKind.Key;
+            this.keyButton.Tag = TokenKind.Key;
             DesignerAccessors.AddFifthButtonClick(DesignerAccessors.GetFifthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
-            // dq
+            // rangeButton
             // 
             DesignerAccessors.SetSixthButtonLocation(DesignerAccessors.GetSixthButtonForLocation(this), new System.Drawing.Point(668, 66));
-            DesignerAccessors.SetSixthButtonName(DesignerAccessors.GetSixthButtonForName(this), "dq");
+            DesignerAccessors.SetSixthButtonName(DesignerAccessors.GetSixthButtonForName(this), "rangeButton");
             DesignerAccessors.SetSixthButtonSize(DesignerAccessors.GetSixthButtonForSize(this), new System.Drawing.Size(86, 30));
             DesignerAccessors.SetSixthButtonTabIndex(DesignerAccessors.GetSixthButtonForTabIndex(this), 7);
             DesignerAccessors.SetSixthButtonText(DesignerAccessors.GetSixthButtonForText(this), "Range");
             DesignerAccessors.SetSixthButtonVisualStyle(DesignerAccessors.GetSixthButtonForVisualStyle(this), true);
-            this.dq.Tag = TokenKind.Range;
+            this.rangeButton.Tag = TokenKind.Range;
             DesignerAccessors.AddSixthButtonClick(DesignerAccessors.GetSixthButtonForClick(this), new System.EventHandler(this.KindButtonClick));
             // 
-            // bz
+            // joinButton
             // 
-            this.bz.Location = new System.Drawing.Point(484, 102);
-            this.bz.Name = "bz";
-            this.bz.Size = new System.Drawing.Size(86, 30);
-            this.bz.TabIndex = 8;
-            this.bz.Text = "Join";
-            this.bz.UseVisualStyleBackColor = true;
-            this.bz.Tag = TokenKind.Join;
-            this.bz.Click += new System.EventHandler(this.KindButtonClick);
+            this.joinButton.Location = new System.Drawing.Point(484, 102);
+            this.joinButton.Name = "joinButton";
+            this.joinButton.Size = new System.Drawing.Size(86, 30);
+            this.joinButton.TabIndex = 8;
+            this.joinButton.Text = "Join";
+            this.joinButton.UseVisualStyleBackColor = true;
+            this.joinButton.Tag = TokenKind.Join;
+            this.joinButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bx
+            // enterButton
             // 
-            this.bx.Location = new System.Drawing.Point(576, 102);
-            this.bx.Name = "bx";
-            this.bx.Size = new System.Drawing.Size(86, 30);
-            this.bx.TabIndex = 9;
-            this.bx.Text = "Enter";
-            this.bx.UseVisualStyleBackColor = true;
-            this.bx.Tag = TokenKind.Enter;
-            this.bx.Click += new System.EventHandler(this.KindButtonClick);
+            this.enterButton.Location = new System.Drawing.Point(576, 102);
+            this.enterButton.Name = "enterButton";
+            this.enterButton.Size = new System.Drawing.Size(86, 30);
+            this.enterButton.TabIndex = 9;
+            this.enterButton.Text = "Enter";
+            this.enterButton.UseVisualStyleBackColor = true;
+            this.enterButton.Tag = TokenKind.Enter;
+            this.enterButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bw
+            // terminalButton
             // 
-            this.bw.Location = new System.Drawing.Point(668, 102);
-            this.bw.Name = "bw";
-            this.bw.Size = new System.Drawing.Size(86, 30);
-            this.bw.TabIndex = 10;
-            this.bw.Text = "Terminal";
-            this.bw.UseVisualStyleBackColor = true;
-            this.bw.Tag = TokenKind.Terminal;
-            this.bw.Click += new System.EventHandler(this.KindButtonClick);
+            this.terminalButton.Location = new System.Drawing.Point(668, 102);
+            this.terminalButton.Name = "terminalButton";
+            this.terminalButton.Size = new System.Drawing.Size(86, 30);
+            this.terminalButton.TabIndex = 10;
+            this.terminalButton.Text = "Terminal";
+            this.terminalButton.UseVisualStyleBackColor = true;
+            this.terminalButton.Tag = TokenKind.Terminal;
+            this.terminalButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bv
+            // dotButton
             // 
-            this.bv.Location = new System.Drawing.Point(484, 138);
-            this.bv.Name = "bv";
-            this.bv.Size = new System.Drawing.Size(86, 30);
-            this.bv.TabIndex = 11;
-            this.bv.Text = "Dot";
-            this.bv.UseVisualStyleBackColor = true;
-            this.bv.Tag = TokenKind.Dot;
-            this.bv.Click += new System.EventHandler(this.KindButtonClick);
+            this.dotButton.Location = new System.Drawing.Point(484, 138);
+            this.dotButton.Name = "dotButton";
+            this.dotButton.Size = new System.Drawing.Size(86, 30);
+            this.dotButton.TabIndex = 11;
+            this.dotButton.Text = "Dot";
+            this.dotButton.UseVisualStyleBackColor = true;
+            this.dotButton.Tag = TokenKind.Dot;
+            this.dotButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bu
+            // queryButton
             // 
-            this.bu.Location = new System.Drawing.Point(576, 138);
-            this.bu.Name = "bu";
-            this.bu.Size = new System.Drawing.Size(86, 30);
-            this.bu.TabIndex = 12;
-            this.bu.Text = "Query";
-            this.bu.UseVisualStyleBackColor = true;
-            this.bu.Tag = TokenKind.Query;
-            this.bu.Click += new System.EventHandler(this.KindButtonClick);
+            this.queryButton.Location = new System.Drawing.Point(576, 138);
+            this.queryButton.Name = "queryButton";
+            this.queryButton.Size = new System.Drawing.Size(86, 30);
+            this.queryButton.TabIndex = 12;
+            this.queryButton.Text = "Query";
+            this.queryButton.UseVisualStyleBackColor = true;
+            this.queryButton.Tag = TokenKind.Query;
+            this.queryButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bt
+            // tagButton
             // 
-            this.bt.Location = new System.Drawing.Point(668, 138);
-            this.bt.Name = "bt";
-            this.bt.Size = new System.Drawing.Size(86, 30);
-            this.bt.TabIndex = 13;
-            this.bt.Text = "Tag";
-            this.bt.UseVisualStyleBackColor = true;
-            this.bt.Tag = TokenKind.Tag;
-            this.bt.Click += new System.EventHandler(this.KindButtonClick);
+            this.tagButton.Location = new System.Drawing.Point(668, 138);
+            this.tagButton.Name = "tagButton";
+            this.tagButton.Size = new System.Drawing.Size(86, 30);
+            this.tagButton.TabIndex = 13;
+            this.tagButton.Text = "Tag";
+            this.tagButton.UseVisualStyleBackColor = true;
+            this.tagButton.Tag = TokenKind.Tag;
+            this.tagButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bs
+            // valueButton
             // 
-            this.bs.Location = new System.Drawing.Point(484, 174);
-            this.bs.Name = "bs";
-            this.bs.Size = new System.Drawing.Size(86, 30);
-            this.bs.TabIndex = 14;
-            this.bs.Text = "Value";
-            this.bs.UseVisualStyleBackColor = true;
-            this.bs.Tag = TokenKind.Value;
-            this.bs.Click += new System.EventHandler(this.KindButtonClick);
+            this.valueButton.Location = new System.Drawing.Point(484, 174);
+            this.valueButton.Name = "valueButton";
+            this.valueButton.Size = new System.Drawing.Size(86, 30);
+            this.valueButton.TabIndex = 14;
+            this.valueButton.Text = "Value";
+            this.valueButton.UseVisualStyleBackColor = true;
+            this.valueButton.Tag = TokenKind.Value;
+            this.valueButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // br
+            // listButton
             // 
-            this.br.Location = new System.Drawing.Point(576, 174);
-            this.br.Name = "br";
-            this.br.Size = new System.Drawing.Size(86, 30);
-            this.br.TabIndex = 15;
-            this.br.Text = "List";
-            this.br.UseVisualStyleBackColor = true;
-            this.br.Tag = TokenKind.List;
-            this.br.Click += new System.EventHandler(this.KindButtonClick);
+            this.listButton.Location = new System.Drawing.Point(576, 174);
+            this.listButton.Name = "listButton";
+            this.listButton.Size = new System.Drawing.Size(86, 30);
+            this.listButton.TabIndex = 15;
+            this.listButton.Text = "List";
+            this.listButton.UseVisualStyleBackColor = true;
+            this.listButton.Tag = TokenKind.List;
+            this.listButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bq
+            // valueListButton
             // 
-            this.bq.Location = new System.Drawing.Point(668, 174);
-            this.bq.Name = "bq";
-            this.bq.Size = new System.Drawing.Size(86, 30);
-            this.bq.TabIndex = 16;
-            this.bq.Text = "ValueList";
-            this.bq.UseVisualStyleBackColor = true;
-            this.bq.Tag = TokenKind.ValueList;
-            this.bq.Click += new System.EventHandler(this.KindButtonClick);
+            this.valueListButton.Location = new System.Drawing.Point(668, 174);
+            this.valueListButton.Name = "valueListButton";
+            this.valueListButton.Size = new System.Drawing.Size(86, 30);
+            this.valueListButton.TabIndex = 16;
+            this.valueListButton.Text = "ValueList";
+            this.valueListButton.UseVisualStyleBackColor = true;
+            this.valueListButton.Tag = TokenKind.ValueList;
+            this.valueListButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bp
+            // arrayButton
             // 
-            this.bp.Location = new System.Drawing.Point(484, 210);
-            this.bp.Name = "bp";
-            this.bp.Size = new System.Drawing.Size(86, 30);
-            this.bp.TabIndex = 17;
-            this.bp.Text = "Array";
-            this.bp.UseVisualStyleBackColor = true;
-            this.bp.Tag = TokenKind.Array;
-            this.bp.Click += new System.EventHandler(this.KindButtonClick);
+            this.arrayButton.Location = new System.Drawing.Point(484, 210);
+            this.arrayButton.Name = "arrayButton";
+            this.arrayButton.Size = new System.Drawing.Size(86, 30);
+            this.arrayButton.TabIndex = 17;
+            this.arrayButton.Text = "Array";
+            this.arrayButton.UseVisualStyleBackColor = true;
+            this.arrayButton.Tag = TokenKind.Array;
+            this.arrayButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bo
+            // returnButton
             // 
-            this.bo.Location = new System.Drawing.Point(576, 210);
-            this.bo.Name = "bo";
-            this.bo.Size = new System.Drawing.Size(86, 30);
-            this.bo.TabIndex = 18;
-            this.bo.Text = "Return";
-            this.bo.UseVisualStyleBackColor = true;
-            this.bo.Tag = TokenKind.Return;
-            this.bo.Click += new System.EventHandler(this.KindButtonClick);
+            this.returnButton.Location = new System.Drawing.Point(576, 210);
+            this.returnButton.Name = "returnButton";
+            this.returnButton.Size = new System.Drawing.Size(86, 30);
+            this.returnButton.TabIndex = 18;
+            this.returnButton.Text = "Return";
+            this.returnButton.UseVisualStyleBackColor = true;
+            this.returnButton.Tag = TokenKind.Return;
+            this.returnButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bn
+            // namespaceButton
             // 
-            this.bn.Location = new System.Drawing.Point(668, 210);
-            this.bn.Name = "bn";
-            this.bn.Size = new System.Drawing.Size(86, 30);
-            this.bn.TabIndex = 19;
-            this.bn.Text = "Namespace";
-            this.bn.UseVisualStyleBackColor = true;
-            this.bn.Tag = TokenKind.Namespace;
-            this.bn.Click += new System.EventHandler(this.KindButtonClick);
+            this.namespaceButton.Location = new System.Drawing.Point(668, 210);
+            this.namespaceButton.Name = "namespaceButton";
+            this.namespaceButton.Size = new System.Drawing.Size(86, 30);
+            this.namespaceButton.TabIndex = 19;
+            this.namespaceButton.Text = "Namespace";
+            this.namespaceButton.UseVisualStyleBackColor = true;
+            this.namespaceButton.Tag = TokenKind.Namespace;
+            this.namespaceButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bm
+            // tailButton
             // 
-            this.bm.Location = new System.Drawing.Point(484, 246);
-            this.bm.Name = "bm";
-            this.bm.Size = new System.Drawing.Size(86, 30);
-            this.bm.TabIndex = 20;
-            this.bm.Text = "Tail";
-            this.bm.UseVisualStyleBackColor = true;
-            this.bm.Tag = TokenKind.Tail;
-            this.bm.Click += new System.EventHandler(this.KindButtonClick);
+            this.tailButton.Location = new System.Drawing.Point(484, 246);
+            this.tailButton.Name = "tailButton";
+            this.tailButton.Size = new System.Drawing.Size(86, 30);
+            this.tailButton.TabIndex = 20;
+            this.tailButton.Text = "Tail";
+            this.tailButton.UseVisualStyleBackColor = true;
+            this.tailButton.Tag = TokenKind.Tail;
+            this.tailButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bl
+            // conversionButton
             // 
-            this.bl.Location = new System.Drawing.Point(576, 246);
-            this.bl.Name = "bl";
-            this.bl.Size = new System.Drawing.Size(86, 30);
-            this.bl.TabIndex = 21;
-            this.bl.Text = "Conversion";
-            this.bl.UseVisualStyleBackColor = true;
-            this.bl.Tag = TokenKind.Conversion;
-            this.bl.Click += new System.EventHandler(this.KindButtonClick);
+            this.conversionButton.Location = new System.Drawing.Point(576, 246);
+            this.conversionButton.Name = "conversionButton";
+            this.conversionButton.Size = new System.Drawing.Size(86, 30);
+            this.conversionButton.TabIndex = 21;
+            this.conversionButton.Text = "Conversion";
+            this.conversionButton.UseVisualStyleBackColor = true;
+            this.conversionButton.Tag = TokenKind.Conversion;
+            this.conversionButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // bk
+            // propertyButton
             // 
-            this.bk.Location = new System.Drawing.Point(668, 246);
-            this.bk.Name = "bk";
-            this.bk.Size = new System.Drawing.Size(86, 30);
-            this.bk.TabIndex = 22;
-            this.bk.Text = "Property";
-            this.bk.UseVisualStyleBackColor = true;
-            this.bk.Tag = TokenKind.Property;
-            this.bk.Click += new System.EventHandler(this.KindButtonClick);
+            this.propertyButton.Location = new System.Drawing.Point(668, 246);
+            this.propertyButton.Name = "propertyButton";
+            this.propertyButton.Size = new System.Drawing.Size(86, 30);
+            this.propertyButton.TabIndex = 22;
+            this.propertyButton.Text = "Property";
+            this.propertyButton.UseVisualStyleBackColor = true;
+            this.propertyButton.Tag = TokenKind.Property;
+            this.propertyButton.Click += new System.EventHandler(this.KindButtonClick);
             // 
-            // cf
+            // problemLabel
             // 
             DesignerAccessors.SetFirstLabelAutoSize(DesignerAccessors.GetFirstLabelForAutoSize(this), true);
             DesignerAccessors.SetFirstLabelLocation(DesignerAccessors.GetFirstLabelForLocation(this), new System.Drawing.Point(12, 286));
-            DesignerAccessors.SetFirstLabelName(DesignerAccessors.GetFirstLabelForName(this), "cf");
+            DesignerAccessors.SetFirstLabelName(DesignerAccessors.GetFirstLabelForName(this), "problemLabel");
             DesignerAccessors.SetFirstLabelSize(DesignerAccessors.GetFirstLabelForSize(this), new System.Drawing.Size(0, 17));
             DesignerAccessors.SetFirstLabelTabIndex(DesignerAccessors.GetFirstLabelForTabIndex(this), 23);
             DesignerAccessors.SetFirstLabelText(DesignerAccessors.GetFirstLabelForText(this), "");
             // 
-            // dl
+            // lineLabel
             // 
             DesignerAccessors.SetSecondLabelAutoSize(DesignerAccessors.GetSecondLabelForAutoSize(this), true);
             DesignerAccessors.SetSecondLabelLocation(DesignerAccessors.GetSecondLabelForLocation(this), new System.Drawing.Point(12, 310));
-            DesignerAccessors.SetSecondLabelName(DesignerAccessors.GetSecondLabelForName(this), "dl");
+            DesignerAccessors.SetSecondLabelName(DesignerAccessors.GetSecondLabelForName(this), "lineLabel");
             DesignerAccessors.SetSecondLabelSize(DesignerAccessors.GetSecondLabelForSize(this), new System.Drawing.Size(0, 17));
             DesignerAccessors.SetSecondLabelTabIndex(DesignerAccessors.GetSecondLabelForTabIndex(this), 24);
             DesignerAccessors.SetSecondLabelText(DesignerAccessors.GetSecondLabelForText(this), "");
@@ -382,31 +382,31 @@ namespace InputDialogs
             DesignerAccessors.PerformControlLayoutAgain(this);
         }
 
-        private System.Windows.Forms.MenuStrip bd;
-        private System.Windows.Forms.ToolStripMenuItem dr;
-        private System.Windows.Forms.TreeView bj;
-        private System.Windows.Forms.Button ca;
-        private System.Windows.Forms.Button cr;
-        private System.Windows.Forms.Button cs;
-        private System.Windows.Forms.Button ct;
-        private System.Windows.Forms.Button dp;
-        private System.Windows.Forms.Button dq;
-        private System.Windows.Forms.Button bz;
-        private System.Windows.Forms.Button bx;
-        private System.Windows.Forms.Button bw;
-        private System.Windows.Forms.Button bv;
-        private System.Windows.Forms.Button bu;
-        private System.Windows.Forms.Button bt;
-        private System.Windows.Forms.Button bs;
-        private System.Windows.Forms.Button br;
-        private System.Windows.Forms.Button bq;
-        private System.Windows.Forms.Button bp;
-        private System.Windows.Forms.Button bo;
-        private System.Windows.Forms.Button bn;
-        private System.Windows.Forms.Button bm;
-        private System.Windows.Forms.Button bl;
-        private System.Windows.Forms.Button bk;
-        private System.Windows.Forms.Label cf;
-        private System.Windows.Forms.Label dl;
+        private System.Windows.Forms.MenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripMenuItem saveMenuItem;
+        private System.Windows.Forms.TreeView contentTree;
+        private System.Windows.Forms.Button editButton;
+        private System.Windows.Forms.Button deleteButton;
+        private System.Windows.Forms.Button equalButton;
+        private System.Windows.Forms.Button assignButton;
+        private System.Windows.Forms.Button keyButton;
+        private System.Windows.Forms.Button rangeButton;
+        private System.Windows.Forms.Button joinButton;
+        private System.Windows.Forms.Button enterButton;
+        private System.Windows.Forms.Button terminalButton;
+        private System.Windows.Forms.Button dotButton;
+        private System.Windows.Forms.Button queryButton;
+        private System.Windows.Forms.Button tagButton;
+        private System.Windows.Forms.Button valueButton;
+        private System.Windows.Forms.Button listButton;
+        private System.Windows.Forms.Button valueListButton;
+        private System.Windows.Forms.Button arrayButton;
+        private System.Windows.Forms.Button returnButton;
+        private System.Windows.Forms.Button namespaceButton;
+        private System.Windows.Forms.Button tailButton;
+        private System.Windows.Forms.Button conversionButton;
+        private System.Windows.Forms.Button propertyButton;
+        private System.Windows.Forms.Label problemLabel;
+        private System.Windows.Forms.Label lineLabel;
     }
 }

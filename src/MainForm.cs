@@ -21,15 +21,15 @@ namespace InputDialogs
         private void MainFormLoad(object sender, EventArgs e)
         {
             settings.Load2(new PrimaryValueOption(args));
-            bj.Font = new System.Drawing.Font(bj.Font.FontFamily, settings.ZoomLevel);
-            bj.ForeColor = settings.TextColor;
-            bj.BackColor = settings.BackColor;
-            cf.Visible = dl.Visible = settings.ShowStatusBar;
+            contentTree.Font = new System.Drawing.Font(contentTree.Font.FontFamily, settings.ZoomLevel);
+            contentTree.ForeColor = settings.TextColor;
+            contentTree.BackColor = settings.BackColor;
+            problemLabel.Visible = lineLabel.Visible = settings.ShowStatusBar;
             Text = settings.Culture + (settings.DisplayName.Length > 0 ? " - " + settings.DisplayName : string.Empty);
             Dictionary<string, string> attributes = new Dictionary<string, string>();
             attributes[StringTable.zq()] = settings.DisplayName;
             root = new KeyFragment(attributes, null);
-            bj.Nodes.Add(new TreeNode(root.ToString()) { Tag = root });
+            contentTree.Nodes.Add(new TreeNode(root.ToString()) { Tag = root });
         }
 
         private void MainFormClosing(object sender, FormClosingEventArgs e)
@@ -65,7 +65,10 @@ namespace InputDialogs
         /// </summary>
         private TreeNode SelectedBelowRoot
         {
-            get { return bj.SelectedNode == null || bj.SelectedNode.Tag == root ? null : bj.SelectedNode; }
+            get
+            {
+                return contentTree.SelectedNode == null || contentTree.SelectedNode.Tag == root ? null : contentTree.SelectedNode;
+            }
         }
 
         private void EditButtonClick(object sender, EventArgs e)
@@ -144,7 +147,7 @@ namespace InputDialogs
             int index;
             if (selected == null)
             {
-                parentItem = bj.Nodes[0];
+                parentItem = contentTree.Nodes[0];
                 index = parentItem.Nodes.Count;
             }
             else if (inside && ((TreeNode2)selected.Tag).IsHidden)
@@ -162,7 +165,7 @@ namespace InputDialogs
             TreeNode item = new TreeNode(node.ToString()) { Tag = node };
             parentItem.Nodes.Insert(index, item);
             parentItem.Expand();
-            bj.SelectedNode = item;
+            contentTree.SelectedNode = item;
             RefreshView();
         }
 
@@ -172,10 +175,10 @@ namespace InputDialogs
         /// </summary>
         private void RefreshView()
         {
-            RefreshTexts(bj.Nodes);
-            TreeNode2 node = bj.SelectedNode == null ? null : (TreeNode2)bj.SelectedNode.Tag;
-            cf.Text = node == null ? string.Empty : node.Name ?? string.Empty;
-            dl.Text = node == null ? string.Empty : node.Title;
+            RefreshTexts(contentTree.Nodes);
+            TreeNode2 node = contentTree.SelectedNode == null ? null : (TreeNode2)contentTree.SelectedNode.Tag;
+            problemLabel.Text = node == null ? string.Empty : node.Name ?? string.Empty;
+            lineLabel.Text = node == null ? string.Empty : node.Title;
         }
 
         private static void RefreshTexts(TreeNodeCollection items)
@@ -340,7 +343,7 @@ namespace InputDialogs
             /// </summary>
             internal static System.Windows.Forms.Button GetFirstButtonForSize(MainForm form)
             {
-                return form.ca;
+                return form.editButton;
             }
             /// <summary>
             /// Tab order runs by TabIndex within the same parent. Equal indexes are ordered by
@@ -356,7 +359,7 @@ namespace InputDialogs
             /// </summary>
             internal static System.Windows.Forms.Button GetFirstButtonForTabIndex(MainForm form)
             {
-                return form.ca;
+                return form.editButton;
             }
             /// <summary>
             /// An ampersand in the text marks the next letter as an Alt mnemonic. Write
@@ -368,7 +371,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFirstButtonForText(MainForm form)
             {
-                return form.ca;
+                return form.editButton;
             }
             /// <summary>
             /// When true and visual styles are on, the themed background is drawn and BackColor is
@@ -380,7 +383,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFirstButtonForVisualStyle(MainForm form)
             {
-                return form.ca;
+                return form.editButton;
             }
             /// <summary>
             /// Each call adds another subscription, and subscriptions are not checked for
@@ -392,7 +395,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForAutoSize(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             /// <summary>
             /// When AutoSize is true the label sizes itself to its text, so a size set with
@@ -405,7 +408,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForLocation(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             /// <summary>
             /// Location is in pixels relative to the parent's client area. For example, (12, 27)
@@ -418,7 +421,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForName(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             /// <summary>
             /// Name is the key for Controls["name"] lookups, which ignore case and return the first
@@ -430,7 +433,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForSize(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             internal static void SetFirstLabelSize(object target, System.Drawing.Size value)
             {
@@ -438,7 +441,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForTabIndex(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             /// <summary>
             /// A label never takes focus. Its TabIndex still matters, because its mnemonic moves
@@ -451,7 +454,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForText(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             internal static void SetFirstLabelText(object target, string value)
             {
@@ -459,7 +462,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForLocation(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonLocation(object target, System.Drawing.Point value)
             {
@@ -467,7 +470,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForName(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonName(object target, string value)
             {
@@ -475,7 +478,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForSize(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonSize(object target, System.Drawing.Size value)
             {
@@ -483,7 +486,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForTabIndex(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonTabIndex(object target, int value)
             {
@@ -491,7 +494,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForText(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonText(object target, string value)
             {
@@ -499,7 +502,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForVisualStyle(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void SetSecondButtonVisualStyle(object target, bool value)
             {
@@ -507,7 +510,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForClick(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             /// <summary>
             /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
@@ -518,7 +521,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForLocation(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonLocation(object target, System.Drawing.Point value)
             {
@@ -526,7 +529,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForName(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonName(object target, string value)
             {
@@ -534,7 +537,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForSize(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonSize(object target, System.Drawing.Size value)
             {
@@ -542,7 +545,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForTabIndex(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonTabIndex(object target, int value)
             {
@@ -550,7 +553,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForText(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonText(object target, string value)
             {
@@ -558,7 +561,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForVisualStyle(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void SetThirdButtonVisualStyle(object target, bool value)
             {
@@ -566,7 +569,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForClick(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             /// <summary>
             /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
@@ -577,7 +580,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForLocation(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonLocation(object target, System.Drawing.Point value)
             {
@@ -585,7 +588,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForName(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonName(object target, string value)
             {
@@ -593,7 +596,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForSize(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonSize(object target, System.Drawing.Size value)
             {
@@ -601,7 +604,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForTabIndex(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonTabIndex(object target, int value)
             {
@@ -609,7 +612,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForText(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonText(object target, string value)
             {
@@ -617,7 +620,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForVisualStyle(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void SetFourthButtonVisualStyle(object target, bool value)
             {
@@ -625,7 +628,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForClick(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             /// <summary>
             /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
@@ -636,7 +639,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForAutoSize(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             /// <summary>
             /// Same AutoSize rule as SetFirstLabelAutoSize: true overrides any fixed size.
@@ -647,7 +650,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForLocation(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             internal static void SetSecondLabelLocation(object target, System.Drawing.Point value)
             {
@@ -655,7 +658,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForName(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             internal static void SetSecondLabelName(object target, string value)
             {
@@ -663,7 +666,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForSize(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             internal static void SetSecondLabelSize(object target, System.Drawing.Size value)
             {
@@ -671,7 +674,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForTabIndex(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             /// <summary>
             /// Same rule as SetFirstLabelTabIndex: its mnemonic focuses the next control in tab
@@ -683,7 +686,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForText(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             internal static void SetSecondLabelText(object target, string value)
             {
@@ -691,7 +694,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForLocation(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonLocation(object target, System.Drawing.Point value)
             {
@@ -699,7 +702,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForName(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonName(object target, string value)
             {
@@ -707,7 +710,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForSize(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonSize(object target, System.Drawing.Size value)
             {
@@ -715,7 +718,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForTabIndex(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonTabIndex(object target, int value)
             {
@@ -723,7 +726,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForText(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonText(object target, string value)
             {
@@ -731,7 +734,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForVisualStyle(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void SetFifthButtonVisualStyle(object target, bool value)
             {
@@ -739,7 +742,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForClick(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             /// <summary>
             /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
@@ -750,7 +753,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForLocation(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonLocation(object target, System.Drawing.Point value)
             {
@@ -758,7 +761,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForName(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonName(object target, string value)
             {
@@ -766,7 +769,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForSize(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonSize(object target, System.Drawing.Size value)
             {
@@ -774,7 +777,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForTabIndex(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonTabIndex(object target, int value)
             {
@@ -782,7 +785,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForText(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonText(object target, string value)
             {
@@ -790,7 +793,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForVisualStyle(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             internal static void SetSixthButtonVisualStyle(object target, bool value)
             {
@@ -798,7 +801,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForClick(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             /// <summary>
             /// Same rule as AddFirstButtonClick: repeated calls stack handlers.
@@ -809,7 +812,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForName(MainForm form)
             {
-                return form.dr;
+                return form.saveMenuItem;
             }
             internal static void SetMainMenuItemName(object target, string value)
             {
@@ -817,7 +820,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForSize(MainForm form)
             {
-                return form.dr;
+                return form.saveMenuItem;
             }
             /// <summary>
             /// ToolStripMenuItem sizes itself by default, so the strip's layout may replace a size
@@ -829,7 +832,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForText(MainForm form)
             {
-                return form.dr;
+                return form.saveMenuItem;
             }
             internal static void SetMainMenuItemText(object target, string value)
             {
@@ -837,7 +840,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.ToolStripMenuItem GetMainMenuItemForClick(MainForm form)
             {
-                return form.dr;
+                return form.saveMenuItem;
             }
             /// <summary>
             /// The cast is to ToolStripItem, not Control, because menu items are not controls.
@@ -885,7 +888,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixthButtonForControls(MainForm form)
             {
-                return form.dq;
+                return form.rangeButton;
             }
             /// <summary>
             /// Unlike most Apply overloads, target here must be a ControlCollection, not a control.
@@ -902,7 +905,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifthButtonForControls(MainForm form)
             {
-                return form.dp;
+                return form.keyButton;
             }
             internal static void AddFifthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -914,7 +917,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetSecondLabelForControls(MainForm form)
             {
-                return form.dl;
+                return form.lineLabel;
             }
             internal static void AddSecondLabelToControls(object target, System.Windows.Forms.Control value)
             {
@@ -926,7 +929,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourthButtonForControls(MainForm form)
             {
-                return form.ct;
+                return form.assignButton;
             }
             internal static void AddFourthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -938,7 +941,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirdButtonForControls(MainForm form)
             {
-                return form.cs;
+                return form.equalButton;
             }
             internal static void AddThirdButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -950,7 +953,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSecondButtonForControls(MainForm form)
             {
-                return form.cr;
+                return form.deleteButton;
             }
             internal static void AddSecondButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -962,7 +965,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Label GetFirstLabelForControls(MainForm form)
             {
-                return form.cf;
+                return form.problemLabel;
             }
             internal static void AddFirstLabelToControls(object target, System.Windows.Forms.Control value)
             {
@@ -974,7 +977,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFirstButtonForControls(MainForm form)
             {
-                return form.ca;
+                return form.editButton;
             }
             /// <summary>
             /// A control has only one parent. Adding it to this collection removes it from any
@@ -991,7 +994,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSeventhButtonForControls(MainForm form)
             {
-                return form.bz;
+                return form.joinButton;
             }
             internal static void AddSeventhButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1003,7 +1006,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetEighthButtonForControls(MainForm form)
             {
-                return form.bx;
+                return form.enterButton;
             }
             internal static void AddEighthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1015,7 +1018,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetNinthButtonForControls(MainForm form)
             {
-                return form.bw;
+                return form.terminalButton;
             }
             internal static void AddNinthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1027,7 +1030,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetTenthButtonForControls(MainForm form)
             {
-                return form.bv;
+                return form.dotButton;
             }
             internal static void AddTenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1039,7 +1042,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetEleventhButtonForControls(MainForm form)
             {
-                return form.bu;
+                return form.queryButton;
             }
             internal static void AddEleventhButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1051,7 +1054,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetTwelfthButtonForControls(MainForm form)
             {
-                return form.bt;
+                return form.tagButton;
             }
             internal static void AddTwelfthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1063,7 +1066,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetThirteenthButtonForControls(MainForm form)
             {
-                return form.bs;
+                return form.valueButton;
             }
             internal static void AddThirteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1075,7 +1078,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFourteenthButtonForControls(MainForm form)
             {
-                return form.br;
+                return form.listButton;
             }
             internal static void AddFourteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1087,7 +1090,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetFifteenthButtonForControls(MainForm form)
             {
-                return form.bq;
+                return form.valueListButton;
             }
             internal static void AddFifteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1099,7 +1102,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSixteenthButtonForControls(MainForm form)
             {
-                return form.bp;
+                return form.arrayButton;
             }
             internal static void AddSixteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1111,7 +1114,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetSeventeenthButtonForControls(MainForm form)
             {
-                return form.bo;
+                return form.returnButton;
             }
             internal static void AddSeventeenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1123,7 +1126,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetEighteenthButtonForControls(MainForm form)
             {
-                return form.bn;
+                return form.namespaceButton;
             }
             internal static void AddEighteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1135,7 +1138,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetNineteenthButtonForControls(MainForm form)
             {
-                return form.bm;
+                return form.tailButton;
             }
             internal static void AddNineteenthButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1147,7 +1150,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetTwentiethButtonForControls(MainForm form)
             {
-                return form.bl;
+                return form.conversionButton;
             }
             internal static void AddTwentiethButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1159,7 +1162,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.Button GetTwentyFirstButtonForControls(MainForm form)
             {
-                return form.bk;
+                return form.propertyButton;
             }
             internal static void AddTwentyFirstButtonToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1171,7 +1174,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.TreeView GetContentTreeForControls(MainForm form)
             {
-                return form.bj;
+                return form.contentTree;
             }
             internal static void AddContentTreeToControls(object target, System.Windows.Forms.Control value)
             {
@@ -1183,7 +1186,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.MenuStrip GetMainMenuForControls(MainForm form)
             {
-                return form.bd;
+                return form.mainMenu;
             }
             /// <summary>
             /// The menu strip must be in Controls to be drawn. Its place in the add order decides
@@ -1220,7 +1223,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.MenuStrip GetMainMenuForMainMenuStrip(MainForm form)
             {
-                return form.bd;
+                return form.mainMenu;
             }
             /// <summary>
             /// MainMenuStrip decides which menu strip gets keyboard activation with Alt and menu
@@ -1276,7 +1279,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.MenuStrip GetMainMenuForResumeLayout(MainForm form)
             {
-                return form.bd;
+                return form.mainMenu;
             }
             /// <summary>
             /// ResumeLayout(true) runs any pending layout at once; false only lifts this level of
@@ -1288,7 +1291,7 @@ namespace InputDialogs
             }
             internal static System.Windows.Forms.MenuStrip GetMainMenuForPerformLayout(MainForm form)
             {
-                return form.bd;
+                return form.mainMenu;
             }
             /// <summary>
             /// PerformLayout only marks layout as pending while the control is still suspended. It
@@ -1321,19 +1324,19 @@ namespace InputDialogs
             /// other type throws InvalidCastException. The same object is cast again for each call
             /// below, so all three calls act on one form.
             /// </summary>
-            internal static void UpdateMainMenuLayout(object target, bool value)
+            internal static void DisposeMainForm(object target, bool value)
             {
-                // The && short-circuits, so when value is false dcs is never called and only the
-                // last call runs. When value is true, the middle call is skipped whenever dcs
-                // returns null.
-                if (value && dcs((MainForm)target) != null)
+                // The && short-circuits, so when value is false GetComponentsForNullCheck is never
+                // called and only the last call runs. When value is true, the middle call is skipped
+                // whenever GetComponentsForNullCheck returns null.
+                if (value && GetComponentsForNullCheck((MainForm)target) != null)
                 {
-                    // This runs before ejk. Moving it below ejk changes the order in which the two
-                    // calls see the form.
-                    eeo((object)dct((MainForm)target));
+                    // This runs before DisposeBaseForm. Moving it below DisposeBaseForm changes the
+                    // order in which the two calls see the form.
+                    DisposeComponents(GetComponentsForDispose((MainForm)target));
                 }
                 // This runs in both branches, with the same value that was passed in.
-                ejk(target, value);
+                DisposeBaseForm(target, value);
             }
         }
     }
