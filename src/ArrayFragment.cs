@@ -20,7 +20,7 @@ namespace InputDialogs
             return StringTable.uh() + GetAttribute(StringTable.zq()) + StringTable.afk() + GetAttribute(StringTable.aaa()) + StringTable.rx();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {

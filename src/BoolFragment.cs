@@ -19,7 +19,7 @@ namespace InputDialogs
             return StringTable.tv() + GetAttribute(StringTable.aad()) + StringTable.rx();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
@@ -27,7 +27,7 @@ namespace InputDialogs
                     return null;
                 if (GetAttribute(StringTable.aad()).Length == 0)
                     return StringTable.afz();
-                if (Parent.Source == TokenKind.ValueList)
+                if (Parent.Kind == TokenKind.ValueList)
                     return StringTable.aga();
                 return null;
             }

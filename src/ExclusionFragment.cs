@@ -23,14 +23,14 @@ namespace InputDialogs
             return StringTable.afr() + key;
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
                 if (Parent == null)
                     return null;
 
-                if (Parent.Source != TokenKind.Key)
+                if (Parent.Kind != TokenKind.Key)
                     return StringTable.afq();
 
                 return null;

@@ -20,14 +20,14 @@ namespace InputDialogs
             return StringTable.ns();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
                 if (Parent == null)
                     return null;
 
-                if (Index == 0 || PreviousSibling.Source != TokenKind.Tag && PreviousSibling.Source != TokenKind.Return)
+                if (Index == 0 || PreviousSibling.Kind != TokenKind.Tag && PreviousSibling.Kind != TokenKind.Return)
                     return StringTable.aej();
 
                 return null;

@@ -21,14 +21,14 @@ namespace InputDialogs
                 {
                     if (Parent != null)
                     {
-                        if (Parent.Source == TokenKind.List)
+                        if (Parent.Kind == TokenKind.List)
                             return StringTable.afe() + name + StringTable.aff() + index;
-                        if (Parent.Source == TokenKind.ValueList)
+                        if (Parent.Kind == TokenKind.ValueList)
                             return StringTable.zg() + name + StringTable.zg() + index;
                     }
                 }
                 else
-                    if (Parent != null && Parent.Source == TokenKind.List)
+                    if (Parent != null && Parent.Kind == TokenKind.List)
                         return StringTable.afg() + name + index;
 
                 return StringTable.aeu() + name + index;
@@ -45,7 +45,7 @@ namespace InputDialogs
             return StringTable.afc() + GetAttribute(StringTable.zq()) + StringTable.rk() + GetAttribute(StringTable.mn()) + StringTable.rx();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
@@ -69,7 +69,7 @@ namespace InputDialogs
         {
             get
             {
-                return StringTable.aeh() + (Parent != null && Parent.Source == TokenKind.ValueList && Index < Parent.Children.Count - 1 ? StringTable.aez() : string.Empty);
+                return StringTable.aeh() + (Parent != null && Parent.Kind == TokenKind.ValueList && Index < Parent.Children.Count - 1 ? StringTable.aez() : string.Empty);
             }
         }
     }

@@ -177,7 +177,7 @@ namespace InputDialogs
         {
             RefreshTexts(contentTree.Nodes);
             TreeNode2 node = contentTree.SelectedNode == null ? null : (TreeNode2)contentTree.SelectedNode.Tag;
-            problemLabel.Text = node == null ? string.Empty : node.Name ?? string.Empty;
+            problemLabel.Text = node == null ? string.Empty : node.Problem ?? string.Empty;
             lineLabel.Text = node == null ? string.Empty : node.Title;
         }
 
@@ -224,11 +224,11 @@ namespace InputDialogs
         /// </summary>
         private DialogResult ShowNodeDialog(TreeNode2 node, out bool shift)
         {
-            string title = node.Source.ToString();
+            string title = node.Kind.ToString();
             Dictionary<string, string> fields = new Dictionary<string, string>();
             DialogResult result = DialogResult.None;
             shift = (ModifierKeys & Keys.Shift) != 0;
-            switch (node.Source)
+            switch (node.Kind)
             {
                 case TokenKind.Equal:
                     using (InputDialog6 dialog = new InputDialog6(title, settings.ShowTips))
@@ -254,7 +254,7 @@ namespace InputDialogs
                 case TokenKind.Query:
                 case TokenKind.ValueList:
                 case TokenKind.Tail:
-                    string key = node.Source == TokenKind.Query || node.Source == TokenKind.ValueList ? StringTable.zq() : StringTable.zx();
+                    string key = node.Kind == TokenKind.Query || node.Kind == TokenKind.ValueList ? StringTable.zq() : StringTable.zx();
                     using (InputDialog9 dialog = new InputDialog9(title, settings.ShowTips))
                     {
                         dialog.InputText = node.GetAttribute(key);
@@ -282,7 +282,7 @@ namespace InputDialogs
                 case TokenKind.Dot:
                 case TokenKind.Namespace:
                 case TokenKind.Property:
-                    string notes = node.Source == TokenKind.Enter || node.Source == TokenKind.Dot ? StringTable.mn() : StringTable.zx();
+                    string notes = node.Kind == TokenKind.Enter || node.Kind == TokenKind.Dot ? StringTable.mn() : StringTable.zx();
                     using (InputDialog dialog = new InputDialog(title, settings.ShowTips))
                     {
                         dialog.InputText(node.GetAttribute(StringTable.zq()));

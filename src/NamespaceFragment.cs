@@ -22,7 +22,7 @@ namespace InputDialogs
             return StringTable.age() + Key;
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
@@ -32,7 +32,7 @@ namespace InputDialogs
                     return StringTable.agb();
                 if (GetAttribute(StringTable.zx()).Length == 0)
                     return StringTable.agc();
-                if (Parent.Source == TokenKind.ValueList)
+                if (Parent.Kind == TokenKind.ValueList)
                     return StringTable.agd();
                 return null;
             }

@@ -19,14 +19,14 @@ namespace InputDialogs
             return StringTable.uk() + GetAttribute(StringTable.zx()) + StringTable.rx();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
                 if (Parent == null)
                     return null;
 
-                if (Parent.Source == TokenKind.ValueList)
+                if (Parent.Kind == TokenKind.ValueList)
                     return StringTable.afs();
 
                 if (GetAttribute(StringTable.zx()).Length == 0)

@@ -20,14 +20,14 @@ namespace InputDialogs
             return StringTable.aem();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
                 if (Parent == null)
                     return null;
 
-                if (Index == 0 || PreviousSibling.Source != TokenKind.Tag)
+                if (Index == 0 || PreviousSibling.Kind != TokenKind.Tag)
                     return StringTable.ael();
 
                 return null;

@@ -23,14 +23,14 @@ namespace InputDialogs
             return StringTable.tm() + value + StringTable.rx();
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
                 if (Parent == null)
                     return null;
 
-                if (Parent.Source == TokenKind.ValueList)
+                if (Parent.Kind == TokenKind.ValueList)
                     return StringTable.afu();
 
                 if (Index == 0)
@@ -38,18 +38,18 @@ namespace InputDialogs
 
                 TreeNode2 previous = Parent.Children[Index - 1];
 
-                if (previous.Source != TokenKind.Equal && previous.Source != TokenKind.Assign)
+                if (previous.Kind != TokenKind.Equal && previous.Kind != TokenKind.Assign)
                     return StringTable.afw();
 
                 TreeNode2 next = Index < Parent.Children.Count - 1 ? Parent.Children[Index + 1] : null;
 
                 if (GetAttribute(StringTable.aad()).Length == 0)
                 {
-                    if (next != null && next.Source == TokenKind.Assign && next.GetAttribute(StringTable.aad()).Length > 0)
+                    if (next != null && next.Kind == TokenKind.Assign && next.GetAttribute(StringTable.aad()).Length > 0)
                         return StringTable.afx();
                 }
                 else
-                    if (previous.Source == TokenKind.Assign && previous.GetAttribute(StringTable.aad()).Length == 0)
+                    if (previous.Kind == TokenKind.Assign && previous.GetAttribute(StringTable.aad()).Length == 0)
                         return StringTable.afy();
 
                 return null;

@@ -9,7 +9,7 @@ namespace InputDialogs
         {
         }
 
-        public override string Name
+        public override string Problem
         {
             get { return null; }
         }

@@ -4,7 +4,7 @@ namespace InputDialogs
 {
 	public abstract partial class TreeNode2
 	{
-		public TokenKind Source;
+		public TokenKind Kind;
 		/// <summary>
 		/// начальное содержимое этого ноды
 		/// </summary>
@@ -22,18 +22,18 @@ namespace InputDialogs
 		/// </summary>
 		public List<TreeNode2> Children = new List<TreeNode2>();
 		
-		private static readonly char[] forbiddenChars =  new char[] { '_' };
+		private static readonly char[] wordChars =  new char[] { '_' };
 		
 		/// <summary>
 		/// начальное содержимое этого ноды
 		/// ссылка на родительский нод
 		/// </summary>
-		/// <param name="json"></param>
+		/// <param name="вид"></param>
 		/// <param name="слова"></param>
 		/// <param name="предок"></param>
-		protected TreeNode2(TokenKind json, Dictionary<string, string> слова, TreeNode2 предок)
+		protected TreeNode2(TokenKind вид, Dictionary<string, string> слова, TreeNode2 предок)
 		{
-			this.Source = json;
+			this.Kind = вид;
 			this.Attributes = слова;
 			this.Parent = предок;
 		}//TreeNode2
@@ -79,13 +79,13 @@ namespace InputDialogs
 				return false;
 			}
 		}//IsHidden
-		public virtual string Name
+		public virtual string Problem
 		{
 			get
 			{
 				return null;
 			}
-		}//Name
+		}//Problem
 		public virtual string Value
 		{
 			get
@@ -134,7 +134,7 @@ namespace InputDialogs
 		/// отец и дед ...
 		/// </summary>
 		/// <returns></returns>
-		public List<TreeNode2> GetAncestors
+		public List<TreeNode2> Ancestors
 		{
 			get
 			{
@@ -147,7 +147,7 @@ namespace InputDialogs
 				}//фор
 				return словарь;
 			}
-		}//GetAncestors
+		}//Ancestors
 		/// <summary>
 		/// последний потомок
 		/// </summary>
@@ -209,18 +209,18 @@ namespace InputDialogs
 		/// <summary>
 		/// чтоб строковое сходство не путать со смыслом
 		/// </summary>
-		/// <param name="aw"></param>
+		/// <param name="text"></param>
 		/// <param name="hit"></param>
 		/// <param name="caseSensitive"></param>
 		/// <param name="wholeWord"></param>
 		/// <returns></returns>
-		private static bool Matches(string aw, string hit, bool caseSensitive, bool wholeWord)
+		private static bool Matches(string text, string hit, bool caseSensitive, bool wholeWord)
 		{
 			if(!caseSensitive)
 			{
 				// Case is folded by ToLower under the current culture, so results can depend on
 				// the user's locale.
-				aw = aw.ToLower();
+				text = text.ToLower();
 				hit = hit.ToLower();
 			}//если регистр не учитывается
 			int offset = -1;
@@ -228,7 +228,7 @@ namespace InputDialogs
 			{
 				// Each retry starts one past the last hit, so overlapping hits are tried too. For
 				// "a_ab ab" with "ab", the hit at 2 fails the word check and the hit at 5 passes.
-				offset = aw.IndexOf(hit, offset + 1);
+				offset = text.IndexOf(hit, offset + 1);
 				if(offset < 0)
 				{
 					return false;
@@ -239,12 +239,12 @@ namespace InputDialogs
 					return true;
 				}//если целое слово не требуется
 				
-				char charLeft = offset == 0 ? '\0' : aw[offset - 1];
+				char charLeft = offset == 0 ? '\0' : text[offset - 1];
 				// A hit that reaches either end of the text gets '\0' as its neighbour, and '\0'
 				// counts as a boundary, so such a hit needs no separator on that side.
-				char charRite = offset + hit.Length >= aw.Length  ? '\0' : aw[offset + hit.Length];
+				char charRight = offset + hit.Length >= text.Length  ? '\0' : text[offset + hit.Length];
 				//сначала проверим, установлены ли символьные границы в обе стороны
-				if(TreeNode2.IsBoundaryChar(charLeft) && TreeNode2.IsBoundaryChar(charRite))
+				if(TreeNode2.IsBoundaryChar(charLeft) && TreeNode2.IsBoundaryChar(charRight))
 				{
 					return true;
 				}//границы установлены
@@ -261,7 +261,7 @@ namespace InputDialogs
 		{
 			// Underscore joins a word like a letter or digit, so "ab" is not a whole word inside
 			// "ab_cd".
-			return !Char.IsLetterOrDigit(ch) && ch != TreeNode2.forbiddenChars[0];
+			return !Char.IsLetterOrDigit(ch) && ch != TreeNode2.wordChars[0];
 		}//IsBoundaryChar
 	}//TreeNode2
 }//InputDialogs

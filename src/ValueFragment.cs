@@ -19,14 +19,14 @@ namespace InputDialogs
                 {
                     if (Parent != null)
                     {
-                        if (Parent.Source == TokenKind.List)
+                        if (Parent.Kind == TokenKind.List)
                             return StringTable.afe() + name + StringTable.aff();
-                        if (Parent.Source == TokenKind.ValueList)
+                        if (Parent.Kind == TokenKind.ValueList)
                             return StringTable.zg() + name + StringTable.zg();
                     }
                 }
                 else
-                    if (Parent != null && Parent.Source == TokenKind.List)
+                    if (Parent != null && Parent.Kind == TokenKind.List)
                         return StringTable.afg() + name;
 
                 return name;
@@ -39,7 +39,7 @@ namespace InputDialogs
             return StringTable.agh() + Reference + (key.Length > 0 ? StringTable.afm() + key : string.Empty);
         }
 
-        public override string Name
+        public override string Problem
         {
             get
             {
@@ -47,7 +47,7 @@ namespace InputDialogs
                     return null;
                 if (Reference.Length == 0)
                     return StringTable.agf();
-                if (Parent.Source == TokenKind.ValueList || Parent.Source == TokenKind.List)
+                if (Parent.Kind == TokenKind.ValueList || Parent.Kind == TokenKind.List)
                 {
                     if (GetAttribute(StringTable.zx()).Length == 0)
                         return StringTable.agg();
@@ -60,9 +60,9 @@ namespace InputDialogs
         {
             get
             {
-                if (Parent.Source == TokenKind.List)
+                if (Parent.Kind == TokenKind.List)
                     return Reference + StringTable.afm() + GetAttribute(StringTable.zx()) + StringTable.aeg();
-                if (Parent.Source == TokenKind.ValueList)
+                if (Parent.Kind == TokenKind.ValueList)
                     return Reference + StringTable.aas() + GetAttribute(StringTable.zx()) + (Index < Parent.Children.Count - 1 ? StringTable.aez() : string.Empty);
                 return StringTable.aeu() + Reference + StringTable.afm() + GetAttribute(StringTable.zx()) + StringTable.aeg();
             }

@@ -13,11 +13,11 @@ namespace InputDialogs.Tests
             Assert.Equal("tvx > 1rx", node.ToString());
             Assert.Equal("tvx > 1rxafa", node.Title);
             Assert.Equal("aeh", node.Terminator);
-            Assert.Null(node.Name);
-            Assert.Equal("afz", Add(new BoolFragment(A(), root)).Name);
+            Assert.Null(node.Problem);
+            Assert.Equal("afz", Add(new BoolFragment(A(), root)).Problem);
             ValueListFragment list = Add(new ValueListFragment(A("zq", "v"), root));
-            Assert.Equal("aga", Add(new BoolFragment(A("aad", "x"), list)).Name);
-            Assert.Null(new BoolFragment(A(), null).Name);
+            Assert.Equal("aga", Add(new BoolFragment(A("aad", "x"), list)).Problem);
+            Assert.Null(new BoolFragment(A(), null).Problem);
         }
 
         [Fact]
@@ -28,21 +28,21 @@ namespace InputDialogs.Tests
             Assert.Equal("tmarx", first.ToString());
             Assert.Equal("tmarxafa", first.Title);
             Assert.Equal("aeh", first.Terminator);
-            Assert.Equal("afv", first.Name);
+            Assert.Equal("afv", first.Problem);
             Add(new EmptyFragment(A(), root));
-            Assert.Equal("afw", Add(new SeparatorFragment(A("aad", "b"), root)).Name);
+            Assert.Equal("afw", Add(new SeparatorFragment(A("aad", "b"), root)).Problem);
 
             Add(new BoolFragment(A("aad", "c"), root));
             SeparatorFragment empty = Add(new SeparatorFragment(A(), root));
             Assert.Equal("nh", empty.ToString());
-            Assert.Null(empty.Name);
+            Assert.Null(empty.Problem);
             SeparatorFragment afterEmpty = Add(new SeparatorFragment(A("aad", "d"), root));
-            Assert.Equal("afx", empty.Name);
-            Assert.Equal("afy", afterEmpty.Name);
-            Assert.Null(Add(new SeparatorFragment(A("aad", "e"), root)).Name);
+            Assert.Equal("afx", empty.Problem);
+            Assert.Equal("afy", afterEmpty.Problem);
+            Assert.Null(Add(new SeparatorFragment(A("aad", "e"), root)).Problem);
 
             ValueListFragment list = Add(new ValueListFragment(A("zq", "v"), root));
-            Assert.Equal("afu", Add(new SeparatorFragment(A("aad", "f"), list)).Name);
+            Assert.Equal("afu", Add(new SeparatorFragment(A("aad", "f"), list)).Problem);
         }
 
         [Fact]
@@ -53,10 +53,10 @@ namespace InputDialogs.Tests
             Assert.Equal("ukkrx", node.ToString());
             Assert.Equal("ukkrxafa", node.Title);
             Assert.Equal("aeh", node.Terminator);
-            Assert.Null(node.Name);
-            Assert.Equal("aft", Add(new Navigation(A(), root)).Name);
+            Assert.Null(node.Problem);
+            Assert.Equal("aft", Add(new Navigation(A(), root)).Problem);
             ValueListFragment list = Add(new ValueListFragment(A("zq", "v"), root));
-            Assert.Equal("afs", Add(new Navigation(A("zx", "k"), list)).Name);
+            Assert.Equal("afs", Add(new Navigation(A("zx", "k"), list)).Problem);
         }
 
         [Fact]
@@ -68,11 +68,11 @@ namespace InputDialogs.Tests
             Assert.Equal("afre", node.ToString());
             Assert.Equal("afreafp", node.Title);
             Assert.Equal("afn", node.Terminator);
-            Assert.Null(node.Name);
+            Assert.Null(node.Problem);
             ExclusionFragment empty = Add(new ExclusionFragment(A(), key));
             Assert.Equal("nd", empty.ToString());
             Assert.Equal("afo", empty.Title);
-            Assert.Equal("afq", Add(new ExclusionFragment(A(), root)).Name);
+            Assert.Equal("afq", Add(new ExclusionFragment(A(), root)).Problem);
         }
 
         [Fact]
@@ -94,8 +94,8 @@ namespace InputDialogs.Tests
             Assert.Equal("afcnrkirx", node.ToString());
             Assert.Equal("aeunafdirxafa", node.Title);
             Assert.Equal("aeh", node.Terminator);
-            Assert.Null(node.Name);
-            Assert.Equal("afb", Add(new IndexedFragment(A("mn", "i"), root)).Name);
+            Assert.Null(node.Problem);
+            Assert.Equal("afb", Add(new IndexedFragment(A("mn", "i"), root)).Problem);
             Assert.Equal("aeua bafdirxafa", Add(new IndexedFragment(A("zq", "a b", "mn", "i"), root)).Title);
 
             ListFragment list = Add(new ListFragment(A("zq", "l"), root));
@@ -125,7 +125,7 @@ namespace InputDialogs.Tests
             Assert.Equal("pmzhk", tail.ToString());
             Assert.Equal("pmzhkaeg", tail.Title);
             Assert.Null(tail.Terminator);
-            Assert.Null(tail.Name);
+            Assert.Null(tail.Problem);
             Assert.Equal("pm", new TailFragment(A(), root).ToString());
 
             ToStringFragment conversion = Add(new ToStringFragment(A(), root));
@@ -146,7 +146,7 @@ namespace InputDialogs.Tests
             Assert.Equal("aeqDemo", root.ToString());
             Assert.Equal("aepDemo", root.Title);
             Assert.Equal("aeoDemo", root.Terminator);
-            Assert.Null(root.Name);
+            Assert.Null(root.Problem);
         }
 
         [Fact]
@@ -172,13 +172,13 @@ namespace InputDialogs.Tests
             Assert.Equal("aek", ret.Title);
             Assert.Equal("aeh", ret.Terminator);
 
-            Assert.Equal("aej", firstGuard.Name);
-            Assert.Null(guard.Name);
-            Assert.Equal("aej", guardAfterGuard.Name);
-            Assert.Null(guardAfterReturn.Name);
-            Assert.Null(ret.Name);
-            Assert.Equal("ael", returnAfterGuard.Name);
-            Assert.Equal("ael", Add(new ReturnFragment(A(), tag)).Name);
+            Assert.Equal("aej", firstGuard.Problem);
+            Assert.Null(guard.Problem);
+            Assert.Equal("aej", guardAfterGuard.Problem);
+            Assert.Null(guardAfterReturn.Problem);
+            Assert.Null(ret.Problem);
+            Assert.Equal("ael", returnAfterGuard.Problem);
+            Assert.Equal("ael", Add(new ReturnFragment(A(), tag)).Problem);
         }
 
         [Fact]
@@ -205,9 +205,9 @@ namespace InputDialogs.Tests
             Assert.Equal("uhnafk3rx", node.ToString());
             Assert.Equal("uhnafk3rxafa", node.Title);
             Assert.Equal("aeh", node.Terminator);
-            Assert.Null(node.Name);
-            Assert.Equal("afi", Add(new ArrayFragment(A("aaa", "3"), root)).Name);
-            Assert.Equal("afj", Add(new ArrayFragment(A("zq", "n"), root)).Name);
+            Assert.Null(node.Problem);
+            Assert.Equal("afi", Add(new ArrayFragment(A("aaa", "3"), root)).Problem);
+            Assert.Equal("afj", Add(new ArrayFragment(A("zq", "n"), root)).Problem);
         }
 
         [Fact]
@@ -218,11 +218,11 @@ namespace InputDialogs.Tests
             Assert.Equal("agenafmx", node.ToString());
             Assert.Equal("nafmxaeg", node.Title);
             Assert.Null(node.Terminator);
-            Assert.Null(node.Name);
-            Assert.Equal("agb", Add(new NamespaceFragment(A("zx", "x"), root)).Name);
-            Assert.Equal("agc", Add(new NamespaceFragment(A("zq", "n"), root)).Name);
+            Assert.Null(node.Problem);
+            Assert.Equal("agb", Add(new NamespaceFragment(A("zx", "x"), root)).Problem);
+            Assert.Equal("agc", Add(new NamespaceFragment(A("zq", "n"), root)).Problem);
             ValueListFragment values = Add(new ValueListFragment(A("zq", "v"), root));
-            Assert.Equal("agd", Add(new NamespaceFragment(A("zq", "n", "zx", "x"), values)).Name);
+            Assert.Equal("agd", Add(new NamespaceFragment(A("zq", "n", "zx", "x"), values)).Problem);
         }
 
         [Fact]
@@ -233,24 +233,24 @@ namespace InputDialogs.Tests
             Assert.Equal("aghnafmx", node.ToString());
             Assert.Equal("aeunafmxaeg", node.Title);
             Assert.Null(node.Terminator);
-            Assert.Null(node.Name);
+            Assert.Null(node.Problem);
             Assert.Equal("aghn", new ValueFragment(A("zq", "n"), root).ToString());
-            Assert.Equal("agf", Add(new ValueFragment(A("zx", "x"), root)).Name);
+            Assert.Equal("agf", Add(new ValueFragment(A("zx", "x"), root)).Problem);
 
             ListFragment list = Add(new ListFragment(A("zq", "l"), root));
             ValueFragment plain = Add(new ValueFragment(A("zq", "n", "zx", "x"), list));
             Assert.Equal("afgnafmxaeg", plain.Title);
-            Assert.Null(plain.Name);
+            Assert.Null(plain.Problem);
             ValueFragment spaced = Add(new ValueFragment(A("zq", "a b"), list));
             Assert.Equal("afea baffafmaeg", spaced.Title);
-            Assert.Equal("agg", spaced.Name);
+            Assert.Equal("agg", spaced.Problem);
 
             ValueListFragment values = Add(new ValueListFragment(A("zq", "v"), root));
             ValueFragment quoted = Add(new ValueFragment(A("zq", "$a-", "zx", "x"), values));
             ValueFragment last = Add(new ValueFragment(A("zq", "_a1", "zx", "y"), values));
             Assert.Equal("zg$a-zgaasxaez", quoted.Title);
             Assert.Equal("_a1aasy", last.Title);
-            Assert.Equal("agg", Add(new ValueFragment(A("zq", "n"), values)).Name);
+            Assert.Equal("agg", Add(new ValueFragment(A("zq", "n"), values)).Problem);
         }
     }
 }

@@ -98,7 +98,7 @@ namespace InputDialogs.Tests
                 foreach (Button button in kindButtons)
                 {
                     Assert.Equal(button.Tag.ToString(), button.Text);
-                    Assert.Equal((TokenKind)button.Tag, MainForm.CreateNode((TokenKind)button.Tag).Source);
+                    Assert.Equal((TokenKind)button.Tag, MainForm.CreateNode((TokenKind)button.Tag).Kind);
                 }
                 form.Close();
             }
@@ -169,7 +169,7 @@ namespace InputDialogs.Tests
                 {
                     Tree(form).SelectedNode = equal;
                     ClickWithShiftOnOk(form, caption);
-                    Assert.Equal(caption, ((TreeNode2)equal.LastNode.Tag).Source.ToString());
+                    Assert.Equal(caption, ((TreeNode2)equal.LastNode.Tag).Kind.ToString());
                 }
                 Assert.Equal(7, equal.Nodes.Count);
                 form.Close();
