@@ -17,7 +17,7 @@ namespace InputDialogs
                 string name = GetAttribute(StringTable.zq());
                 string index = StringTable.afd() + GetAttribute(StringTable.mn()) + StringTable.rx();
 
-                if (Validation.mf(name) || name.IndexOf(' ') >= 0)
+                if (Validation.IsNotIdentifier(name) || name.IndexOf(' ') >= 0)
                 {
                     if (Parent != null)
                     {

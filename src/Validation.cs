@@ -6,7 +6,7 @@ namespace InputDialogs
         /// True when the name cannot stand as a bare identifier: it is empty, its first character
         /// is not a letter, '_' or '$', or a later one is not a letter, digit, '_' or '$'.
         /// </summary>
-        public static bool mf(string name)
+        public static bool IsNotIdentifier(string name)
         {
             if (name.Length == 0)
                 return true;

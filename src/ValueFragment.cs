@@ -15,7 +15,7 @@ namespace InputDialogs
             get
             {
                 string name = GetAttribute(StringTable.zq());
-                if (Validation.mf(name) || name.IndexOf(' ') >= 0)
+                if (Validation.IsNotIdentifier(name) || name.IndexOf(' ') >= 0)
                 {
                     if (Parent != null)
                     {
