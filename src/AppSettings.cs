@@ -5,7 +5,7 @@ using System.IO;
 using System.Xml;
 namespace InputDialogs {
     public partial class AppSettings {
-        public string Culture = string.Empty;
+        public string AppName = string.Empty;
         public float ZoomLevel;
         public Color TextColor, BackColor;
         public List<string> RecentFiles = new List<string>();
@@ -17,24 +17,24 @@ namespace InputDialogs {
         /// Every field is reset to its default first, so elements missing from the file keep
         /// defaults. A malformed number or flag throws from Parse.
         /// </summary>
-        public void Load2(PrimaryValueOption ap) {
+        public void Load(PrimaryValueOption ap) {
             FilePath = ap.ReadPrimary();
             DisplayName = ap.ReadSecondary();
-            Culture = "JSXEdit";
+            AppName = "JSXEdit";
             ZoomLevel = 10;
             TextColor = Color.FromKnownColor(KnownColor.WindowText);
             BackColor = Color.FromKnownColor(KnownColor.Window);
             RecentFiles = new List<string>();
             ShowStatusBar = AutoSave = ShowTips = true;
-            if (File.Exists(GetDataFolderPath())) {
+            if (File.Exists(GetSettingsFilePath())) {
                 XmlDocument xd = new XmlDocument();
-                xd.Load(GetDataFolderPath());
+                xd.Load(GetSettingsFilePath());
                 // Both colours start at 0, so a file missing either colour element can fall into
                 // the equal-colour branch below.
                 int fc = 0, fb = 0;
                 foreach (XmlNode xn in xd.DocumentElement.ChildNodes) {
                     if (xn.Name == "appname") {
-                        Culture = xn.InnerText;
+                        AppName = xn.InnerText;
                     } else if (xn.Name == "fsize") {
                         ZoomLevel = float.Parse(xn.InnerText);
                     } else if (xn.Name == "forecolor") {
@@ -53,7 +53,7 @@ namespace InputDialogs {
                         ShowTips = bool.Parse(xn.InnerText);
                     }
                 }
-                if (string.IsNullOrWhiteSpace(Culture)) Culture = "JSXEdit";
+                if (string.IsNullOrWhiteSpace(AppName)) AppName = "JSXEdit";
                 if (ZoomLevel <= 0f) ZoomLevel = 10;
                 // Equal text and background colours, including both missing, fall back to the
                 // system window colours so text stays visible.
@@ -70,26 +70,26 @@ namespace InputDialogs {
                 }
             }
         }
-        public void AddRecentFile(string ss) {
-            if (string.IsNullOrWhiteSpace(ss)) return;
+        public void AddRecentFile(string path) {
+            if (string.IsNullOrWhiteSpace(path)) return;
             // Case-sensitive exact match. An existing entry is moved to the front, so the list
             // never holds the same path twice.
-            int li = RecentFiles.IndexOf(ss);
+            int li = RecentFiles.IndexOf(path);
             if (li >= 0) RecentFiles.RemoveAt(li);
-            RecentFiles.Insert(0, ss);
+            RecentFiles.Insert(0, path);
             // Keeps at most ten entries, dropping the oldest from the end.
             while (RecentFiles.Count > 10) {
                 RecentFiles.RemoveAt(RecentFiles.Count - 1);
             }
             Save(null);
         }
-        public void RemoveRecentFile(string ss) {
-            RecentFiles.Remove(ss);
+        public void RemoveRecentFile(string path) {
+            RecentFiles.Remove(path);
         }
         public void Save(string path) {
             XmlDocument xd = new XmlDocument();
             xd.AppendChild(xd.CreateElement("settings"));
-            AppendElement(xd, "appname", Culture);
+            AppendElement(xd, "appname", AppName);
             AppendElement(xd, "fsize", ZoomLevel.ToString());
             AppendElement(xd, "forecolor", TextColor.ToArgb().ToString());
             AppendElement(xd, "backcolor", BackColor.ToArgb().ToString());
@@ -97,7 +97,7 @@ namespace InputDialogs {
             AppendElement(xd, "doc_wrap", ShowStatusBar.ToString());
             AppendElement(xd, "doc_num", AutoSave.ToString());
             AppendElement(xd, "reopen_file", ShowTips.ToString());
-            xd.Save(path ?? GetDataFolderPath());
+            xd.Save(path ?? GetSettingsFilePath());
         }
         private static void AppendElement(XmlDocument xd, string n, string v) {
             XmlElement xe = xd.CreateElement(n);
@@ -111,18 +111,18 @@ namespace InputDialogs {
             Directory.CreateDirectory(dr);
             return dr;
         }
-        private static string cachedDataFolderPath;
-        public static string GetDataFolderPath() {
+        private static string cachedSettingsFilePath;
+        public static string GetSettingsFilePath() {
             // Computed once per process. Later calls reuse the cached path.
-            if (cachedDataFolderPath != null) return cachedDataFolderPath;
-            cachedDataFolderPath = Path.Combine(GetDataFolder(), "settings.xml");
-            return cachedDataFolderPath;
+            if (cachedSettingsFilePath != null) return cachedSettingsFilePath;
+            cachedSettingsFilePath = Path.Combine(GetDataFolder(), "settings.xml");
+            return cachedSettingsFilePath;
         }
-        private static string cachedConfigFolderPath;
-        public static string GetConfigFolderPath() {
-            if (cachedConfigFolderPath != null) return cachedConfigFolderPath;
-            cachedConfigFolderPath = Path.Combine(GetDataFolder(),"backup");
-            return cachedConfigFolderPath;
+        private static string cachedBackupFolderPath;
+        public static string GetBackupFolderPath() {
+            if (cachedBackupFolderPath != null) return cachedBackupFolderPath;
+            cachedBackupFolderPath = Path.Combine(GetDataFolder(),"backup");
+            return cachedBackupFolderPath;
         }
     }
 }

@@ -20,12 +20,12 @@ namespace InputDialogs
 
         private void MainFormLoad(object sender, EventArgs e)
         {
-            settings.Load2(new PrimaryValueOption(args));
+            settings.Load(new PrimaryValueOption(args));
             contentTree.Font = new System.Drawing.Font(contentTree.Font.FontFamily, settings.ZoomLevel);
             contentTree.ForeColor = settings.TextColor;
             contentTree.BackColor = settings.BackColor;
             problemLabel.Visible = lineLabel.Visible = settings.ShowStatusBar;
-            Text = settings.Culture + (settings.DisplayName.Length > 0 ? " - " + settings.DisplayName : string.Empty);
+            Text = settings.AppName + (settings.DisplayName.Length > 0 ? " - " + settings.DisplayName : string.Empty);
             Dictionary<string, string> attributes = new Dictionary<string, string>();
             attributes[StringTable.zq()] = settings.DisplayName;
             root = new KeyFragment(attributes, null);

@@ -9,23 +9,23 @@ namespace InputDialogs.Tests
     {
         public AppSettingsTests()
         {
-            File.Delete(AppSettings.GetDataFolderPath());
+            File.Delete(AppSettings.GetSettingsFilePath());
         }
 
         private static AppSettings Load(params string[] args)
         {
             AppSettings settings = new AppSettings();
-            settings.Load2(new PrimaryValueOption(args));
+            settings.Load(new PrimaryValueOption(args));
             return settings;
         }
 
         [Fact]
-        public void Load2WithoutAFileGivesTheDefaultsAndTheArguments()
+        public void LoadWithoutAFileGivesTheDefaultsAndTheArguments()
         {
             AppSettings settings = Load("script.txt", "Demo");
             Assert.Equal("script.txt", settings.FilePath);
             Assert.Equal("Demo", settings.DisplayName);
-            Assert.NotEqual(string.Empty, settings.Culture);
+            Assert.NotEqual(string.Empty, settings.AppName);
             Assert.Equal(10f, settings.ZoomLevel);
             Assert.Equal(Color.FromKnownColor(KnownColor.WindowText), settings.TextColor);
             Assert.Equal(Color.FromKnownColor(KnownColor.Window), settings.BackColor);
@@ -35,13 +35,13 @@ namespace InputDialogs.Tests
         }
 
         [Fact]
-        public void Load2FallsBackForABlankNameAZeroSizeEqualColoursAndBlankHistory()
+        public void LoadFallsBackForABlankNameAZeroSizeEqualColoursAndBlankHistory()
         {
-            string defaultName = Load().Culture;
-            File.WriteAllText(AppSettings.GetDataFolderPath(), "<settings><appname> </appname><fsize>0</fsize>"
+            string defaultName = Load().AppName;
+            File.WriteAllText(AppSettings.GetSettingsFilePath(), "<settings><appname> </appname><fsize>0</fsize>"
                 + "<forecolor>-256</forecolor><backcolor>-256</backcolor><filehistory>|a.txt|| |b.txt|</filehistory></settings>");
             AppSettings settings = Load();
-            Assert.Equal(defaultName, settings.Culture);
+            Assert.Equal(defaultName, settings.AppName);
             Assert.Equal(10f, settings.ZoomLevel);
             Assert.Equal(Color.FromKnownColor(KnownColor.WindowText), settings.TextColor);
             Assert.Equal(Color.FromKnownColor(KnownColor.Window), settings.BackColor);
@@ -49,10 +49,10 @@ namespace InputDialogs.Tests
         }
 
         [Fact]
-        public void SaveWritesWhatLoad2ReadsBack()
+        public void SaveWritesWhatLoadReadsBack()
         {
             AppSettings settings = Load();
-            settings.Culture = "Editor";
+            settings.AppName = "Editor";
             settings.ZoomLevel = 12.5f;
             settings.TextColor = Color.FromArgb(255, 1, 2, 3);
             settings.BackColor = Color.FromArgb(255, 4, 5, 6);
@@ -61,7 +61,7 @@ namespace InputDialogs.Tests
             settings.Save(null);
 
             AppSettings loaded = Load();
-            Assert.Equal("Editor", loaded.Culture);
+            Assert.Equal("Editor", loaded.AppName);
             Assert.Equal(12.5f, loaded.ZoomLevel);
             Assert.Equal(settings.TextColor.ToArgb(), loaded.TextColor.ToArgb());
             Assert.Equal(settings.BackColor.ToArgb(), loaded.BackColor.ToArgb());

@@ -10,7 +10,7 @@ namespace InputDialogs.Tests
     {
         public MainFormTests()
         {
-            File.Delete(AppSettings.GetDataFolderPath());
+            File.Delete(AppSettings.GetSettingsFilePath());
         }
 
         private readonly string script = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -59,7 +59,7 @@ namespace InputDialogs.Tests
         [Fact]
         public void StartShowsTheSettingsTheButtonsAndTheRootAndClosingSavesTheSettings()
         {
-            File.WriteAllText(AppSettings.GetDataFolderPath(), "<settings><appname>Editor</appname><fsize>14</fsize>"
+            File.WriteAllText(AppSettings.GetSettingsFilePath(), "<settings><appname>Editor</appname><fsize>14</fsize>"
                 + "<forecolor>-16776961</forecolor><backcolor>-1</backcolor><doc_wrap>False</doc_wrap></settings>");
             using (MainForm form = Start(script, "Demo"))
             {
@@ -79,7 +79,7 @@ namespace InputDialogs.Tests
                 Assert.Null(Assert.IsType<KeyFragment>(node.Tag).Parent);
                 form.Close();
             }
-            File.WriteAllText(AppSettings.GetDataFolderPath(), File.ReadAllText(AppSettings.GetDataFolderPath()).Replace("Editor", "Renamed"));
+            File.WriteAllText(AppSettings.GetSettingsFilePath(), File.ReadAllText(AppSettings.GetSettingsFilePath()).Replace("Editor", "Renamed"));
             using (MainForm form = Start())
             {
                 Assert.Equal("Renamed", form.Text);
@@ -217,7 +217,7 @@ namespace InputDialogs.Tests
                 Assert.Equal(new[] { "aepDemo", "\ttvxrxafa", "\t\taeunafmvaeg", "\taeh", "\ttmarxafa", "\taeh", "aeoDemo" }, File.ReadAllLines(script));
 
                 AppSettings settings = new AppSettings();
-                settings.Load2(new PrimaryValueOption(new string[0]));
+                settings.Load(new PrimaryValueOption(new string[0]));
                 Assert.Equal(script, settings.RecentFiles[0]);
             }
         }
@@ -233,7 +233,7 @@ namespace InputDialogs.Tests
             Assert.Equal(new[] { "aepDemo", "\taen", "\taeh", "aeoDemo" }, File.ReadAllLines(script));
 
             File.Delete(script);
-            File.WriteAllText(AppSettings.GetDataFolderPath(), "<settings><doc_num>False</doc_num></settings>");
+            File.WriteAllText(AppSettings.GetSettingsFilePath(), "<settings><doc_num>False</doc_num></settings>");
             using (MainForm form = Start(script, "Demo"))
             {
                 Click(form, "Tag");
