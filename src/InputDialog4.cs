@@ -17,12 +17,12 @@ namespace InputDialogs
         /// <summary>
         /// Creates the dialog with the given title; the description line is shown only if visibleLegend is true.
         /// </summary>
-        public InputDialog4(String VISIBLE, Boolean visibleLegend)
+        public InputDialog4(String title, Boolean visibleLegend)
         {
             InitializeComponent();
             // This runs after InitializeComponent so that the caller's title replaces the
             // designer's "Insert CSS Style".
-            Text = VISIBLE;
+            Text = title;
             if (!visibleLegend)
             {
                 // Hiding the label does not move the other controls, so its row stays empty.

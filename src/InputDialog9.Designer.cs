@@ -6,7 +6,7 @@ namespace InputDialogs
 		private System.Windows.Forms.TextBox textBoxField;
 		private System.Windows.Forms.Button buttonOk;
 		private System.Windows.Forms.Button buttonCancel;
-		private System.Windows.Forms.Label labelCheckbox;
+		private System.Windows.Forms.Label labelHint;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -22,7 +22,7 @@ namespace InputDialogs
 			this.textBoxField = new System.Windows.Forms.TextBox();
 			this.buttonOk = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
-			this.labelCheckbox = new System.Windows.Forms.Label();
+			this.labelHint = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// textBoxField
@@ -41,7 +41,7 @@ namespace InputDialogs
 			this.buttonOk.TabIndex = 2;
 			this.buttonOk.Text = StringTable.rr();
 			this.buttonOk.UseVisualStyleBackColor = true;
-			this.buttonOk.Click += new System.EventHandler(this.ButtonMultiClick);
+			this.buttonOk.Click += new System.EventHandler(this.ButtonOkClick);
 			// 
 			// buttonCancel
 			// 
@@ -53,14 +53,14 @@ namespace InputDialogs
 			this.buttonCancel.Text = StringTable.rp();
 			this.buttonCancel.UseVisualStyleBackColor = true;
 			// 
-			// labelCheckbox
+			// labelHint
 			// 
-			this.labelCheckbox.AutoSize = true;
-			this.labelCheckbox.Location = new System.Drawing.Point(12, 9);
-			this.labelCheckbox.Name = StringTable.rm();
-			this.labelCheckbox.Size = new System.Drawing.Size(555, 17);
-			this.labelCheckbox.TabIndex = 4;
-			this.labelCheckbox.Text = StringTable.sy();
+			this.labelHint.AutoSize = true;
+			this.labelHint.Location = new System.Drawing.Point(12, 9);
+			this.labelHint.Name = StringTable.rm();
+			this.labelHint.Size = new System.Drawing.Size(555, 17);
+			this.labelHint.TabIndex = 4;
+			this.labelHint.Text = StringTable.sy();
 			// 
 			// InputDialog9
 			// 
@@ -69,7 +69,7 @@ namespace InputDialogs
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.buttonCancel;
 			this.ClientSize = new System.Drawing.Size(1018, 65);
-			this.Controls.Add(this.labelCheckbox);
+			this.Controls.Add(this.labelHint);
 			this.Controls.Add(this.buttonCancel);
 			this.Controls.Add(this.buttonOk);
 			this.Controls.Add(this.textBoxField);

@@ -9,22 +9,22 @@ namespace InputDialogs
 		/// 
 		/// </summary>
 		/// <param name="caption"></param>
-		/// <param name="showCheckbox"></param>
-		public InputDialog9(string caption, bool showCheckbox)
+		/// <param name="showHint"></param>
+		public InputDialog9(string caption, bool showHint)
 		{
 			InitializeComponent();
 			Text = caption;
-			if(!showCheckbox)
+			if(!showHint)
 			{
-				// Only hides the label; there is no check box control whose value is read.
-				labelCheckbox.Visible = false;
+				// Only hides the label.
+				labelHint.Visible = false;
 			}
 		}//InputDialog9
 		
 		#endregion
 		//-------------------------------------------------------------------------------------
 		#region свойства
-		private bool isMulti;
+		private bool shiftHeld;
 		/// <summary>
 		/// была ли нажата Shift при подтверждении
 		/// </summary>
@@ -32,7 +32,7 @@ namespace InputDialogs
 		{
 			get
 			{
-				return isMulti;
+				return shiftHeld;
 			}
 		}//IsShiftHeld
 		public string InputText
@@ -55,12 +55,12 @@ namespace InputDialogs
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void ButtonMultiClick(object sender, EventArgs e)
+		private void ButtonOkClick(object sender, EventArgs e)
 		{
 			// Runs on the OK click, which also closes the dialog, so IsShiftHeld reflects Shift at
 			// that moment. It stays false after Cancel or closing the window.
-			isMulti = (Control.ModifierKeys & Keys.Shift) != 0;
-		}//ButtonMultiClick
+			shiftHeld = (Control.ModifierKeys & Keys.Shift) != 0;
+		}//ButtonOkClick
 		#endregion
 	}//InputDialog9
 }//InputDialogs
