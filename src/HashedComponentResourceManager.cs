@@ -7,8 +7,8 @@ namespace InputDialogs {
             // Uses the same hash naming as HashedResourceManager, so both find the same files.
             return HashedResourceManager.ComputeFileNameHash(base.GetResourceFileName(ci));
         }
-        public HashedComponentResourceManager(Type ty)
-            : base(ty) {
+        public HashedComponentResourceManager(Type type)
+            : base(type) {
         }
     }
 }

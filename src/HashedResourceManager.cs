@@ -20,8 +20,8 @@ namespace InputDialogs {
             }
             return dw.ToString();
         }
-        public HashedResourceManager(string bn, Assembly f)
-            : base(bn, f) {
+        public HashedResourceManager(string baseName, Assembly assembly)
+            : base(baseName, assembly) {
         }
     }
 }
